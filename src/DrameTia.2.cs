@@ -623,7 +623,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                             SubItemToken __token1 = ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh instance. Passing null keeps an
                             // element from being merged into the one before it.
-                            csproto.CSGameAchievement __val1 = Read(null, source);
+                            csproto.CSGameAchievement __val1 = Read((csproto.CSGameAchievement)null, source);
                             ProtoReader.EndSubItem(__token1, source);
                             __val.Add(__val1);
                         } while (source.TryReadFieldHeader(__fieldNumber));
@@ -780,7 +780,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                             SubItemToken __token1 = ProtoReader.StartSubItem(source);
                             // Each unit is read into a new instance, never merged with an earlier
                             // unit.
-                            csproto.CSBattleUnit __val1 = Read(null, source);
+                            csproto.CSBattleUnit __val1 = Read((csproto.CSBattleUnit)null, source);
                             ProtoReader.EndSubItem(__token1, source);
                             __val.Add(__val1);
                         } while (source.TryReadFieldHeader(__fieldNumber));

@@ -3,6 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
+using SubType = csproto.SubType;
 
 public sealed partial class DrameTia : TypeModel
 {

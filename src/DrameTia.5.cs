@@ -69,7 +69,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         int d = a.Key;
         // The key is always written, even when zero, and always first. For key 5 this emits header
         // byte 0x08 ((1 << 3) | 0) and then 0x05. A negative key takes ten bytes as a varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         LUCKY_DRAW_DATA e = a.Value;
         // A null value is left out entirely. On read, that entry keeps whatever value the reader
@@ -130,7 +130,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, PAY_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         PAY_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -184,7 +184,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, PAY_STANDALONE_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         PAY_STANDALONE_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -238,7 +238,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, PROP_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         PROP_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -293,7 +293,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, SHOP_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         SHOP_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -347,7 +347,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, SHOP_TYPE_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         SHOP_TYPE_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -401,7 +401,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, SIGN_ACTIVITY_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         SIGN_ACTIVITY_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -456,7 +456,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, TEACHER_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         TEACHER_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -510,7 +510,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         Z_LANGUAGE_ITEMS_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -564,7 +564,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_DESCRIPTION_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         Z_LANGUAGE_ITEMS_DESCRIPTION_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -618,7 +618,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_NAME_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         Z_LANGUAGE_ITEMS_NAME_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -672,7 +672,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -726,7 +726,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_TYPE_NAME_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         Z_LANGUAGE_ITEMS_TYPE_NAME_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -780,7 +780,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA e = a.Value;
         if (((object) (e)) != null)
@@ -834,7 +834,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     static void Write(global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_SHOP_TYPE_NAME_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         Z_LANGUAGE_SHOP_TYPE_NAME_DATA e = a.Value;
         if (((object) (e)) != null)

@@ -1,4 +1,4 @@
-// The config tables, their rows and the map data of DaldanexData.dll, with only the members that DrameTia reads and writes.
+// Stand-in for the game's DaldanexData.dll: its config tables, their rows and the map data, with only the members that DrameTia reads and writes.
 
 using System.Collections.Generic;
 

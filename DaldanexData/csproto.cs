@@ -1,4 +1,4 @@
-// The message classes of DaldanexData.dll, with only the members that DrameTia reads and writes.
+// Stand-in for the game's DaldanexData.dll: its message classes, with only the members that DrameTia reads and writes.
 
 using System.Collections.Generic;
 using ProtoBuf;

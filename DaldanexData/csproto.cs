@@ -1,4 +1,5 @@
 // Stand-in for the game's DaldanexData.dll: its message classes, with only the members that DrameTia reads and writes.
+// The lists are get-only and made with their objects: DrameTia's list readers fill them in place and never set them.
 
 using System.Collections.Generic;
 using ProtoBuf;
@@ -130,7 +131,7 @@ namespace csproto
 	}
 	public class CSResAchievementList : Extensible
 	{
-		public List<CSGameAchievement> AchievementList { get; set; } = new List<CSGameAchievement>();
+		public List<CSGameAchievement> AchievementList { get; } = new List<CSGameAchievement>();
 	}
 	public class CSResAchievementReward : Extensible
 	{
@@ -139,7 +140,7 @@ namespace csproto
 	}
 	public class CSResBattleSquare : Extensible
 	{
-		public List<CSBattleUnit> Elements { get; set; } = new List<CSBattleUnit>();
+		public List<CSBattleUnit> Elements { get; } = new List<CSBattleUnit>();
 	}
 	public class CSResBattleStart : Extensible
 	{
@@ -157,7 +158,7 @@ namespace csproto
 	{
 		public int Result { get; set; }
 		public int Duration { get; set; }
-		public List<CSBattleActor> Actors { get; set; } = new List<CSBattleActor>();
+		public List<CSBattleActor> Actors { get; } = new List<CSBattleActor>();
 	}
 	public class CSResExitBattle : Extensible
 	{
@@ -165,11 +166,11 @@ namespace csproto
 	}
 	public class CSResGameCharLevelRanking : Extensible
 	{
-		public List<CSGameCharLevelRanking> GameRinkingData { get; set; } = new List<CSGameCharLevelRanking>();
+		public List<CSGameCharLevelRanking> GameRinkingData { get; } = new List<CSGameCharLevelRanking>();
 	}
 	public class CSResGetLevels : Extensible
 	{
-		public List<CSLevelInfo> Levels { get; set; } = new List<CSLevelInfo>();
+		public List<CSLevelInfo> Levels { get; } = new List<CSLevelInfo>();
 	}
 	public class CSResHello : Extensible
 	{

@@ -145,7 +145,7 @@ public sealed partial class DrameTia : TypeModel
       foreach (KeyValuePair<int, global::GAME_TYPE_DATA> pair in para)
       {
         // The field header for field 1 with wire type String (length-delimited) is (1 << 3) | 2,
-        // which gives the single byte 0x12.
+        // which gives the single byte 0x0A.
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
         // StartSubItem reserves room for the length prefix, and EndSubItem fills it in. The token
         // must be passed back unchanged, and the two calls must stay paired.

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 public sealed partial class DrameTia : TypeModel
 {
-  // Keys 0 to 9: tables, their rows and the cell types, laid out as in DrameTia.4.cs.
+  // Keys 0 to 9: tables, their rows and the cell types, laid out as in DrameTia.TablesGameSystemInfoToItems.cs.
   private static void Write(global::ACHIEVEMENT value, ProtoBuf.ProtoWriter dest)
   {
     if(((object) value).GetType() != (typeof(global::ACHIEVEMENT)))

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 public sealed partial class DrameTia : TypeModel
 {
-  // Keys 89 to 124: tables, their rows and MapData, laid out as in DrameTia.4.cs.
+  // Keys 89 to 124: tables, their rows and MapData, laid out as in DrameTia.TablesGameSystemInfoToItems.cs.
   private static void Write(global::ITEMS_DATA value, ProtoBuf.ProtoWriter dest)
   {
     if(((object) value).GetType() != (typeof(global::ITEMS_DATA)))

@@ -2,7 +2,7 @@ using ProtoBuf.Meta;
 
 	public sealed partial class DrameTia : TypeModel
 	{
-		// Keys 10 to 39: messages with no known field keep every field as extension data.
+		// Keys 10 to 38: messages with no known field keep every field as extension data; then the Write of key 39.
 		private static void Write(global::csproto.CSBattleActor instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSBattleActor))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSBattleActor), (instance).GetType()); }

@@ -1,6 +1,6 @@
 public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
 {
-    // Keys 125 to 135: dictionary entries, laid out as in DrameTia.5.cs; the Read of key 135 opens that piece.
+    // Keys 125 to 135: dictionary entries, laid out as in DrameTia.EntriesLevelsToZLanguage.cs, which opens with the Read of key 135.
     static void Write(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA> a, global::ProtoBuf.ProtoWriter b)
     {
         int d = a.Key;

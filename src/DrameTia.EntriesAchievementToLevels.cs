@@ -1,498 +1,498 @@
 public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
 {
     // Keys 125 to 135: dictionary entries, laid out as in DrameTia.EntriesLevelsToZLanguage.cs, which opens with the Read of key 135.
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        ACHIEVEMENT_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        ACHIEVEMENT_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        ACHIEVEMENT_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        ACHIEVEMENT_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    ACHIEVEMENT_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    ACHIEVEMENT_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    ACHIEVEMENT_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    ACHIEVEMENT_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        ACHIEVEMENT_TYPE_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        ACHIEVEMENT_TYPE_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        ACHIEVEMENT_TYPE_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        ACHIEVEMENT_TYPE_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    ACHIEVEMENT_TYPE_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    ACHIEVEMENT_TYPE_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    ACHIEVEMENT_TYPE_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    ACHIEVEMENT_TYPE_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        BOSS_LEVEL_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        BOSS_LEVEL_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        BOSS_LEVEL_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        BOSS_LEVEL_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    BOSS_LEVEL_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    BOSS_LEVEL_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    BOSS_LEVEL_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    BOSS_LEVEL_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        COMMON_LABEL_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        COMMON_LABEL_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        COMMON_LABEL_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        COMMON_LABEL_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    COMMON_LABEL_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    COMMON_LABEL_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    COMMON_LABEL_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    COMMON_LABEL_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        GAME_SYSTEM_INFO_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        GAME_SYSTEM_INFO_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        GAME_SYSTEM_INFO_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        GAME_SYSTEM_INFO_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    GAME_SYSTEM_INFO_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    GAME_SYSTEM_INFO_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    GAME_SYSTEM_INFO_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    GAME_SYSTEM_INFO_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        GAME_TYPE_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        GAME_TYPE_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        GAME_TYPE_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        GAME_TYPE_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    GAME_TYPE_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    GAME_TYPE_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    GAME_TYPE_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    GAME_TYPE_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        GARBAGE_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        GARBAGE_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        GARBAGE_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        GARBAGE_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    GARBAGE_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    GARBAGE_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    GARBAGE_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    GARBAGE_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        GARBAGE_TYPE_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        GARBAGE_TYPE_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        GARBAGE_TYPE_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        GARBAGE_TYPE_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    GARBAGE_TYPE_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    GARBAGE_TYPE_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    GARBAGE_TYPE_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    GARBAGE_TYPE_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        ITEMS_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        ITEMS_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        ITEMS_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        ITEMS_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    ITEMS_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    ITEMS_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    ITEMS_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    ITEMS_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        ITEMS_TYPE_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        ITEMS_TYPE_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 
-    static global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA> a, global::ProtoBuf.ProtoReader b)
+    static global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA> Read(global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA> pair, global::ProtoBuf.ProtoReader source)
     {
-        int c = a.Key;
-        ITEMS_TYPE_DATA d = a.Value;
-        for (int e;
-        (e = b.ReadFieldHeader()) > 0;)
+        int key = pair.Key;
+        ITEMS_TYPE_DATA value = pair.Value;
+        for (int fieldNumber;
+        (fieldNumber = source.ReadFieldHeader()) > 0;)
         {
-            switch (e)
+            switch (fieldNumber)
             {
                 case 1:
-                    c = b.ReadInt32();
+                    key = source.ReadInt32();
                     continue;
                 case 2:
-                    ITEMS_TYPE_DATA g = d;
-                    global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                    ITEMS_TYPE_DATA h = Read(g, b);
-                    global::ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    if (((object) (h)) != null)
+                    ITEMS_TYPE_DATA existing = value;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    ITEMS_TYPE_DATA merged = Read(existing, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (((object) (merged)) != null)
                     {
-                        d = h;
+                        value = merged;
                     }
 
                     continue;
                 default:
-                    b.SkipField();
+                    source.SkipField();
                     continue;
             }
         }
 
-        a = new global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA>(c, d);
-        return a;
+        pair = new global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA>(key, value);
+        return pair;
     }
 
-    static void Write(global::System.Collections.Generic.KeyValuePair<int, LEVELS_DATA> a, global::ProtoBuf.ProtoWriter b)
+    static void Write(global::System.Collections.Generic.KeyValuePair<int, LEVELS_DATA> pair, global::ProtoBuf.ProtoWriter dest)
     {
-        int d = a.Key;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
-        LEVELS_DATA e = a.Value;
-        if (((object) (e)) != null)
+        int key = pair.Key;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
+        LEVELS_DATA value = pair.Value;
+        if (((object) (value)) != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken c = global::ProtoBuf.ProtoWriter.StartSubItem(e, b);
-            Write(e, b);
-            global::ProtoBuf.ProtoWriter.EndSubItem(c, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+            Write(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
     }
 }

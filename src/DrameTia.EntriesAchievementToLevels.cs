@@ -7,7 +7,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         ACHIEVEMENT_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -20,8 +20,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         ACHIEVEMENT_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -29,11 +29,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    ACHIEVEMENT_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    ACHIEVEMENT_DATA merged = Read(existing, source);
+                    ACHIEVEMENT_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -45,8 +44,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -55,7 +53,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         ACHIEVEMENT_TYPE_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -68,8 +66,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         ACHIEVEMENT_TYPE_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -77,11 +75,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    ACHIEVEMENT_TYPE_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    ACHIEVEMENT_TYPE_DATA merged = Read(existing, source);
+                    ACHIEVEMENT_TYPE_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -93,8 +90,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, ACHIEVEMENT_TYPE_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -103,7 +99,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         BOSS_LEVEL_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -116,8 +112,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         BOSS_LEVEL_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -125,11 +121,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    BOSS_LEVEL_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    BOSS_LEVEL_DATA merged = Read(existing, source);
+                    BOSS_LEVEL_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -141,8 +136,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, BOSS_LEVEL_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -151,7 +145,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         COMMON_LABEL_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -164,8 +158,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         COMMON_LABEL_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -173,11 +167,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    COMMON_LABEL_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    COMMON_LABEL_DATA merged = Read(existing, source);
+                    COMMON_LABEL_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -189,8 +182,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, COMMON_LABEL_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -199,7 +191,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         GAME_SYSTEM_INFO_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -212,8 +204,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         GAME_SYSTEM_INFO_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -221,11 +213,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    GAME_SYSTEM_INFO_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    GAME_SYSTEM_INFO_DATA merged = Read(existing, source);
+                    GAME_SYSTEM_INFO_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -237,8 +228,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, GAME_SYSTEM_INFO_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -247,7 +237,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         GAME_TYPE_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -260,8 +250,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         GAME_TYPE_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -269,11 +259,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    GAME_TYPE_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    GAME_TYPE_DATA merged = Read(existing, source);
+                    GAME_TYPE_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -285,8 +274,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, GAME_TYPE_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -295,7 +283,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         GARBAGE_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -308,8 +296,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         GARBAGE_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -317,11 +305,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    GARBAGE_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    GARBAGE_DATA merged = Read(existing, source);
+                    GARBAGE_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -333,8 +320,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, GARBAGE_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -343,7 +329,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         GARBAGE_TYPE_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -356,8 +342,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         GARBAGE_TYPE_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -365,11 +351,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    GARBAGE_TYPE_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    GARBAGE_TYPE_DATA merged = Read(existing, source);
+                    GARBAGE_TYPE_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -381,8 +366,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, GARBAGE_TYPE_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -391,7 +375,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         ITEMS_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -404,8 +388,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         ITEMS_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -413,11 +397,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    ITEMS_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    ITEMS_DATA merged = Read(existing, source);
+                    ITEMS_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -429,8 +412,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, ITEMS_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -439,7 +421,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         ITEMS_TYPE_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -452,8 +434,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         ITEMS_TYPE_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -461,11 +443,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    ITEMS_TYPE_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    ITEMS_TYPE_DATA merged = Read(existing, source);
+                    ITEMS_TYPE_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -477,8 +458,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, ITEMS_TYPE_DATA>(key, value);
     }
 
     static void Write(global::System.Collections.Generic.KeyValuePair<int, LEVELS_DATA> pair, global::ProtoBuf.ProtoWriter dest)
@@ -487,7 +467,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         LEVELS_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);

@@ -18,8 +18,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         // Each entry is a small message: field 1 holds the int key as a varint and field 2 the
         // value as a length-prefixed sub-message. ReadFieldHeader returns 0 at the end of the
         // entry's bounds, which ends the loop.
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -31,16 +31,15 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     // The value already held is passed into the nested read, so a second field 2
                     // for the same entry merges into it instead of starting fresh. Protobuf allows
                     // a message field to be split across several occurrences this way.
-                    LEVELS_DATA existing = value;
                     // StartSubItem reads the length prefix and limits the reader to it. EndSubItem
                     // must follow with the same token, and it fails if the nested read stopped
                     // short of that limit or ran past it.
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    LEVELS_DATA merged = Read(existing, source);
+                    LEVELS_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // A null result from the nested read leaves the earlier value in place, so a
                     // repeated or empty field 2 never clears a value already held.
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -56,8 +55,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
 
         // KeyValuePair is immutable, so the result is rebuilt from the collected parts instead of
         // being updated.
-        pair = new global::System.Collections.Generic.KeyValuePair<int, LEVELS_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, LEVELS_DATA>(key, value);
     }
 
     /// <summary>
@@ -74,7 +72,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         LUCKY_DRAW_DATA value = pair.Value;
         // A null value is left out entirely. On read, that entry keeps whatever value the reader
         // started with.
-        if (((object) (value)) != null)
+        if (value != null)
         {
             // Header byte 0x12 ((2 << 3) | 2) marks field 2 as length-delimited.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -94,8 +92,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         LUCKY_DRAW_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -103,12 +101,11 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    LUCKY_DRAW_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // Merges into the value already held, if any.
-                    LUCKY_DRAW_DATA merged = Read(existing, source);
+                    LUCKY_DRAW_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -120,8 +117,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, LUCKY_DRAW_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, LUCKY_DRAW_DATA>(key, value);
     }
 
     /// <summary>
@@ -133,7 +129,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         PAY_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -149,8 +145,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         PAY_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -158,11 +154,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    PAY_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    PAY_DATA merged = Read(existing, source);
+                    PAY_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -174,8 +169,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, PAY_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, PAY_DATA>(key, value);
     }
 
     /// <summary>
@@ -187,7 +181,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         PAY_STANDALONE_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -203,8 +197,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         PAY_STANDALONE_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -212,11 +206,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    PAY_STANDALONE_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    PAY_STANDALONE_DATA merged = Read(existing, source);
+                    PAY_STANDALONE_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -228,8 +221,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, PAY_STANDALONE_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, PAY_STANDALONE_DATA>(key, value);
     }
 
     /// <summary>
@@ -241,7 +233,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         PROP_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -258,8 +250,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         PROP_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -267,11 +259,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    PROP_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    PROP_DATA merged = Read(existing, source);
+                    PROP_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -283,8 +274,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, PROP_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, PROP_DATA>(key, value);
     }
 
     /// <summary>
@@ -296,7 +286,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         SHOP_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -312,8 +302,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         SHOP_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -321,11 +311,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    SHOP_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    SHOP_DATA merged = Read(existing, source);
+                    SHOP_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -337,8 +326,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, SHOP_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, SHOP_DATA>(key, value);
     }
 
     /// <summary>
@@ -350,7 +338,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         SHOP_TYPE_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -366,8 +354,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         SHOP_TYPE_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -375,11 +363,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    SHOP_TYPE_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    SHOP_TYPE_DATA merged = Read(existing, source);
+                    SHOP_TYPE_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -391,8 +378,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, SHOP_TYPE_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, SHOP_TYPE_DATA>(key, value);
     }
 
     /// <summary>
@@ -404,7 +390,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         SIGN_ACTIVITY_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -421,8 +407,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         SIGN_ACTIVITY_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -430,11 +416,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    SIGN_ACTIVITY_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    SIGN_ACTIVITY_DATA merged = Read(existing, source);
+                    SIGN_ACTIVITY_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -446,8 +431,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, SIGN_ACTIVITY_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, SIGN_ACTIVITY_DATA>(key, value);
     }
 
     /// <summary>
@@ -459,7 +443,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         TEACHER_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -475,8 +459,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         TEACHER_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -484,11 +468,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    TEACHER_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    TEACHER_DATA merged = Read(existing, source);
+                    TEACHER_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -500,8 +483,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, TEACHER_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, TEACHER_DATA>(key, value);
     }
 
     /// <summary>
@@ -513,7 +495,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         Z_LANGUAGE_ITEMS_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -529,8 +511,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         Z_LANGUAGE_ITEMS_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -538,11 +520,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    Z_LANGUAGE_ITEMS_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    Z_LANGUAGE_ITEMS_DATA merged = Read(existing, source);
+                    Z_LANGUAGE_ITEMS_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -554,8 +535,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_DATA>(key, value);
     }
 
     /// <summary>
@@ -567,7 +547,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         Z_LANGUAGE_ITEMS_DESCRIPTION_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -583,8 +563,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         Z_LANGUAGE_ITEMS_DESCRIPTION_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -592,11 +572,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    Z_LANGUAGE_ITEMS_DESCRIPTION_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    Z_LANGUAGE_ITEMS_DESCRIPTION_DATA merged = Read(existing, source);
+                    Z_LANGUAGE_ITEMS_DESCRIPTION_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -608,8 +587,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_DESCRIPTION_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_DESCRIPTION_DATA>(key, value);
     }
 
     /// <summary>
@@ -621,7 +599,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         Z_LANGUAGE_ITEMS_NAME_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -637,8 +615,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         Z_LANGUAGE_ITEMS_NAME_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -646,11 +624,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    Z_LANGUAGE_ITEMS_NAME_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    Z_LANGUAGE_ITEMS_NAME_DATA merged = Read(existing, source);
+                    Z_LANGUAGE_ITEMS_NAME_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -662,8 +639,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_NAME_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_NAME_DATA>(key, value);
     }
 
     /// <summary>
@@ -675,7 +651,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -691,8 +667,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -700,11 +676,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA merged = Read(existing, source);
+                    Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -716,8 +691,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA>(key, value);
     }
 
     /// <summary>
@@ -729,7 +703,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         Z_LANGUAGE_ITEMS_TYPE_NAME_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -745,8 +719,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         Z_LANGUAGE_ITEMS_TYPE_NAME_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -754,11 +728,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    Z_LANGUAGE_ITEMS_TYPE_NAME_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    Z_LANGUAGE_ITEMS_TYPE_NAME_DATA merged = Read(existing, source);
+                    Z_LANGUAGE_ITEMS_TYPE_NAME_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -770,8 +743,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_TYPE_NAME_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_ITEMS_TYPE_NAME_DATA>(key, value);
     }
 
     /// <summary>
@@ -783,7 +755,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -799,8 +771,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -808,11 +780,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA merged = Read(existing, source);
+                    Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -824,8 +795,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA>(key, value);
     }
 
     /// <summary>
@@ -837,7 +807,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         Z_LANGUAGE_SHOP_TYPE_NAME_DATA value = pair.Value;
-        if (((object) (value)) != null)
+        if (value != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(value, dest);
@@ -854,8 +824,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
     {
         int key = pair.Key;
         Z_LANGUAGE_SHOP_TYPE_NAME_DATA value = pair.Value;
-        for (int fieldNumber;
-        (fieldNumber = source.ReadFieldHeader()) > 0;)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             switch (fieldNumber)
             {
@@ -863,11 +833,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     key = source.ReadInt32();
                     continue;
                 case 2:
-                    Z_LANGUAGE_SHOP_TYPE_NAME_DATA existing = value;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    Z_LANGUAGE_SHOP_TYPE_NAME_DATA merged = Read(existing, source);
+                    Z_LANGUAGE_SHOP_TYPE_NAME_DATA merged = Read(value, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    if (((object) (merged)) != null)
+                    if (merged != null)
                     {
                         value = merged;
                     }
@@ -879,8 +848,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
         }
 
-        pair = new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_SHOP_TYPE_NAME_DATA>(key, value);
-        return pair;
+        return new global::System.Collections.Generic.KeyValuePair<int, Z_LANGUAGE_SHOP_TYPE_NAME_DATA>(key, value);
     }
 
     /// <summary>

@@ -702,9 +702,9 @@ using ProtoBuf.Meta;
 		private static void Write(global::csproto.CSNotifyRoundNum instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSNotifyRoundNum))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSNotifyRoundNum), (instance).GetType()); }
-			int val = (instance).Number;
+			int number = (instance).Number;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val, (dest));
+			ProtoBuf.ProtoWriter.WriteInt32(number, (dest));
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
 		}
 	}

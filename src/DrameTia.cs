@@ -34,8 +34,8 @@ using System;
 					}
 					// If field 1 appears more than once, each read overwrites the last, so the
 					// final value wins.
-					int num344 = source.ReadInt32();
-					instance.Number = num344;
+					int number = source.ReadInt32();
+					instance.Number = number;
 					break;
 				}
 				default:
@@ -68,23 +68,23 @@ using System;
 			// Only the exact type is accepted. A derived instance throws here instead of being
 			// written with the base layout, which would silently lose the subclass's data.
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSNotifySkillCD))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSNotifySkillCD), (instance).GetType()); }
-			string val = (instance).ActorID;
+			string actorID = (instance).ActorID;
 			// A null string writes nothing, so on read the field stays at the target's existing
 			// value. An empty string is still written, as header plus a zero length.
-			if(val != null)
+			if(actorID != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val, (dest));
+				ProtoBuf.ProtoWriter.WriteString(actorID, (dest));
 			}
-			int val343 = (instance).SkillID;
+			int skillID = (instance).SkillID;
 			// Integers are written even when zero, so every message carries these fields. For
 			// example, field 2 with SkillID 5 costs two bytes: the header (2 << 3) | 0 = 16, then
 			// 5. A negative int32 is sign-extended and takes ten varint bytes.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val343, (dest));
-			int val344 = (instance).SkillCD;
+			ProtoBuf.ProtoWriter.WriteInt32(skillID, (dest));
+			int skillCD = (instance).SkillCD;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val344, (dest));
+			ProtoBuf.ProtoWriter.WriteInt32(skillCD, (dest));
 			// Retained unknown fields are written after all known fields, so a read-then-write
 			// round trip keeps them, placed at the end.
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
@@ -102,12 +102,12 @@ using System;
 						instance = new global::csproto.CSNotifySkillCD();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str = source.ReadString();
+					string actorID = source.ReadString();
 					// The null check is defensive: a missing field never reaches this case, so
 					// ActorID is only assigned when field 1 is present.
-					if(str != null)
+					if(actorID != null)
 					{
-					instance.ActorID = str;
+					instance.ActorID = actorID;
 					}
 					break;
 				}
@@ -118,8 +118,8 @@ using System;
 						instance = new global::csproto.CSNotifySkillCD();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num345 = source.ReadInt32();
-					instance.SkillID = num345;
+					int skillID = source.ReadInt32();
+					instance.SkillID = skillID;
 					break;
 				}
 				case 3:
@@ -129,8 +129,8 @@ using System;
 						instance = new global::csproto.CSNotifySkillCD();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num346 = source.ReadInt32();
-					instance.SkillCD = num346;
+					int skillCD = source.ReadInt32();
+					instance.SkillCD = skillCD;
 					break;
 				}
 				default:
@@ -156,11 +156,11 @@ using System;
 		private static void Write(global::csproto.CSNotifyTargetDead instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSNotifyTargetDead))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSNotifyTargetDead), (instance).GetType()); }
-			string val = (instance).ActorID;
-			if(val != null)
+			string actorID = (instance).ActorID;
+			if(actorID != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val, (dest));
+				ProtoBuf.ProtoWriter.WriteString(actorID, (dest));
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
 		}
@@ -177,10 +177,10 @@ using System;
 						instance = new global::csproto.CSNotifyTargetDead();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str = source.ReadString();
-					if(str != null)
+					string actorID = source.ReadString();
+					if(actorID != null)
 					{
-					instance.ActorID = str;
+					instance.ActorID = actorID;
 					}
 					break;
 				}
@@ -207,26 +207,26 @@ using System;
 		private static void Write(global::csproto.CSPayInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSPayInfo))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSPayInfo), (instance).GetType()); }
-			string val = (instance).OrderID;
-			if(val != null)
+			string orderID = (instance).OrderID;
+			if(orderID != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val, (dest));
+				ProtoBuf.ProtoWriter.WriteString(orderID, (dest));
 			}
-			string val342 = (instance).Extension;
-			if(val342 != null)
+			string extension = (instance).Extension;
+			if(extension != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val342, (dest));
+				ProtoBuf.ProtoWriter.WriteString(extension, (dest));
 			}
 			// RetCode and ProductID are written unconditionally, so a reader of these bytes cannot
 			// tell an explicit 0 from a value that was never set.
-			int val343 = (instance).RetCode;
+			int retCode = (instance).RetCode;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val343, (dest));
-			int val344 = (instance).ProductID;
+			ProtoBuf.ProtoWriter.WriteInt32(retCode, (dest));
+			int productID = (instance).ProductID;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val344, (dest));
+			ProtoBuf.ProtoWriter.WriteInt32(productID, (dest));
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
 		}
 		private static global::csproto.CSPayInfo Read(global::csproto.CSPayInfo instance, global::ProtoBuf.ProtoReader source)
@@ -242,10 +242,10 @@ using System;
 						instance = new global::csproto.CSPayInfo();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str = source.ReadString();
-					if(str != null)
+					string orderID = source.ReadString();
+					if(orderID != null)
 					{
-					instance.OrderID = str;
+					instance.OrderID = orderID;
 					}
 					break;
 				}
@@ -256,10 +256,10 @@ using System;
 						instance = new global::csproto.CSPayInfo();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str307 = source.ReadString();
-					if(str307 != null)
+					string extension = source.ReadString();
+					if(extension != null)
 					{
-					instance.Extension = str307;
+					instance.Extension = extension;
 					}
 					break;
 				}
@@ -270,8 +270,8 @@ using System;
 						instance = new global::csproto.CSPayInfo();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num345 = source.ReadInt32();
-					instance.RetCode = num345;
+					int retCode = source.ReadInt32();
+					instance.RetCode = retCode;
 					break;
 				}
 				case 4:
@@ -281,8 +281,8 @@ using System;
 						instance = new global::csproto.CSPayInfo();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num346 = source.ReadInt32();
-					instance.ProductID = num346;
+					int productID = source.ReadInt32();
+					instance.ProductID = productID;
 					break;
 				}
 				default:
@@ -376,49 +376,49 @@ using System;
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqAccountLogin))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAccountLogin), (instance).GetType()); }
 			// ProtocolVersion is unsigned and goes through WriteUInt32. Changing the property to
 			// int would change how values above int.MaxValue are encoded.
-			uint val = (instance).ProtocolVersion;
+			uint protocolVersion = (instance).ProtocolVersion;
 			// Field 1 as a varint has the header byte (1 << 3) | 0 = 8. Field numbers 1 to 15 fit
 			// in a one-byte header.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteUInt32(val, (dest));
-			string val306 = (instance).ClientVersion;
-			if(val306 != null)
+			ProtoBuf.ProtoWriter.WriteUInt32(protocolVersion, (dest));
+			string clientVersion = (instance).ClientVersion;
+			if(clientVersion != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val306, (dest));
+				ProtoBuf.ProtoWriter.WriteString(clientVersion, (dest));
 			}
-			string val308 = (instance).U8ID;
-			if(val308 != null)
+			string u8ID = (instance).U8ID;
+			if(u8ID != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val308, (dest));
+				ProtoBuf.ProtoWriter.WriteString(u8ID, (dest));
 			}
-			string val309 = (instance).U8Name;
-			if(val309 != null)
+			string u8Name = (instance).U8Name;
+			if(u8Name != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val309, (dest));
+				ProtoBuf.ProtoWriter.WriteString(u8Name, (dest));
 			}
-			string val310 = (instance).AccessToken;
-			if(val310 != null)
+			string accessToken = (instance).AccessToken;
+			if(accessToken != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val310, (dest));
+				ProtoBuf.ProtoWriter.WriteString(accessToken, (dest));
 			}
 			// Fields 6 to 9 are always emitted, in ascending order after the optional strings.
 			// Field 9 has the header (9 << 3) | 0 = 72.
-			int val345 = (instance).ChannelID;
+			int channelID = (instance).ChannelID;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val345, (dest));
-			int val346 = (instance).AccountType;
+			ProtoBuf.ProtoWriter.WriteInt32(channelID, (dest));
+			int accountType = (instance).AccountType;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val346, (dest));
-			int val347 = (instance).LoginType;
+			ProtoBuf.ProtoWriter.WriteInt32(accountType, (dest));
+			int loginType = (instance).LoginType;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val347, (dest));
-			int val348 = (instance).ReConnection;
+			ProtoBuf.ProtoWriter.WriteInt32(loginType, (dest));
+			int reConnection = (instance).ReConnection;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val348, (dest));
+			ProtoBuf.ProtoWriter.WriteInt32(reConnection, (dest));
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
 		}
 		private static global::csproto.CSReqAccountLogin Read(global::csproto.CSReqAccountLogin instance, global::ProtoBuf.ProtoReader source)
@@ -436,8 +436,8 @@ using System;
 					}
 					// This must stay ReadUInt32 to match the WriteUInt32 above. A signed read of
 					// the same varint would give a different value for large numbers.
-					uint num347 = source.ReadUInt32();
-					instance.ProtocolVersion = num347;
+					uint protocolVersion = source.ReadUInt32();
+					instance.ProtocolVersion = protocolVersion;
 					break;
 				}
 				case 2:
@@ -447,10 +447,10 @@ using System;
 						instance = new global::csproto.CSReqAccountLogin();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str = source.ReadString();
-					if(str != null)
+					string clientVersion = source.ReadString();
+					if(clientVersion != null)
 					{
-					instance.ClientVersion = str;
+					instance.ClientVersion = clientVersion;
 					}
 					break;
 				}
@@ -461,10 +461,10 @@ using System;
 						instance = new global::csproto.CSReqAccountLogin();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str311 = source.ReadString();
-					if(str311 != null)
+					string u8ID = source.ReadString();
+					if(u8ID != null)
 					{
-					instance.U8ID = str311;
+					instance.U8ID = u8ID;
 					}
 					break;
 				}
@@ -475,10 +475,10 @@ using System;
 						instance = new global::csproto.CSReqAccountLogin();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str312 = source.ReadString();
-					if(str312 != null)
+					string u8Name = source.ReadString();
+					if(u8Name != null)
 					{
-					instance.U8Name = str312;
+					instance.U8Name = u8Name;
 					}
 					break;
 				}
@@ -489,10 +489,10 @@ using System;
 						instance = new global::csproto.CSReqAccountLogin();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str313 = source.ReadString();
-					if(str313 != null)
+					string accessToken = source.ReadString();
+					if(accessToken != null)
 					{
-					instance.AccessToken = str313;
+					instance.AccessToken = accessToken;
 					}
 					break;
 				}
@@ -503,8 +503,8 @@ using System;
 						instance = new global::csproto.CSReqAccountLogin();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num348 = source.ReadInt32();
-					instance.ChannelID = num348;
+					int channelID = source.ReadInt32();
+					instance.ChannelID = channelID;
 					break;
 				}
 				case 7:
@@ -514,8 +514,8 @@ using System;
 						instance = new global::csproto.CSReqAccountLogin();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num349 = source.ReadInt32();
-					instance.AccountType = num349;
+					int accountType = source.ReadInt32();
+					instance.AccountType = accountType;
 					break;
 				}
 				case 8:
@@ -525,8 +525,8 @@ using System;
 						instance = new global::csproto.CSReqAccountLogin();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num350 = source.ReadInt32();
-					instance.LoginType = num350;
+					int loginType = source.ReadInt32();
+					instance.LoginType = loginType;
 					break;
 				}
 				case 9:
@@ -536,8 +536,8 @@ using System;
 						instance = new global::csproto.CSReqAccountLogin();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num351 = source.ReadInt32();
-					instance.ReConnection = num351;
+					int reConnection = source.ReadInt32();
+					instance.ReConnection = reConnection;
 					break;
 				}
 				default:
@@ -625,9 +625,9 @@ using System;
 		private static void Write(global::csproto.CSReqAchievementReward instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqAchievementReward))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAchievementReward), (instance).GetType()); }
-			uint val = (instance).ID;
+			uint id = (instance).ID;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteUInt32(val, (dest));
+			ProtoBuf.ProtoWriter.WriteUInt32(id, (dest));
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
 		}
 		private static global::csproto.CSReqAchievementReward Read(global::csproto.CSReqAchievementReward instance, global::ProtoBuf.ProtoReader source)
@@ -643,8 +643,8 @@ using System;
 						instance = new global::csproto.CSReqAchievementReward();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					uint num347 = source.ReadUInt32();
-					instance.ID = num347;
+					uint id = source.ReadUInt32();
+					instance.ID = id;
 					break;
 				}
 				default:
@@ -701,32 +701,32 @@ using System;
 		private static void Write(global::csproto.CSReqBindAccount instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqBindAccount))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqBindAccount), (instance).GetType()); }
-			string val = (instance).NewU8ID;
-			if(val != null)
+			string newU8ID = (instance).NewU8ID;
+			if(newU8ID != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val, (dest));
+				ProtoBuf.ProtoWriter.WriteString(newU8ID, (dest));
 			}
-			string val311 = (instance).NewU8Name;
-			if(val311 != null)
+			string newU8Name = (instance).NewU8Name;
+			if(newU8Name != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val311, (dest));
+				ProtoBuf.ProtoWriter.WriteString(newU8Name, (dest));
 			}
-			string val312 = (instance).AccessToken;
-			if(val312 != null)
+			string accessToken = (instance).AccessToken;
+			if(accessToken != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val312, (dest));
+				ProtoBuf.ProtoWriter.WriteString(accessToken, (dest));
 			}
-			string val349 = (instance).Extension;
+			string extension = (instance).Extension;
 			// Unlike the other strings, Extension is skipped when it is empty as well as when it
 			// is null. After a round trip, an empty Extension comes back as whatever value the
 			// target already held, not as "".
-			if(val349 != null && (val349 != ""))
+			if(extension != null && (extension != ""))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(val349, (dest));
+				ProtoBuf.ProtoWriter.WriteString(extension, (dest));
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
 		}
@@ -743,10 +743,10 @@ using System;
 						instance = new global::csproto.CSReqBindAccount();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str = source.ReadString();
-					if(str != null)
+					string newU8ID = source.ReadString();
+					if(newU8ID != null)
 					{
-					instance.NewU8ID = str;
+					instance.NewU8ID = newU8ID;
 					}
 					break;
 				}
@@ -757,10 +757,10 @@ using System;
 						instance = new global::csproto.CSReqBindAccount();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str313 = source.ReadString();
-					if(str313 != null)
+					string newU8Name = source.ReadString();
+					if(newU8Name != null)
 					{
-					instance.NewU8Name = str313;
+					instance.NewU8Name = newU8Name;
 					}
 					break;
 				}
@@ -771,10 +771,10 @@ using System;
 						instance = new global::csproto.CSReqBindAccount();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str314 = source.ReadString();
-					if(str314 != null)
+					string accessToken = source.ReadString();
+					if(accessToken != null)
 					{
-					instance.AccessToken = str314;
+					instance.AccessToken = accessToken;
 					}
 					break;
 				}
@@ -785,12 +785,12 @@ using System;
 						instance = new global::csproto.CSReqBindAccount();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					string str349 = source.ReadString();
+					string extension = source.ReadString();
 					// Field 4 is present only when the sender wrote a non-empty value, or when the
 					// data came from a sender that does not skip empty strings.
-					if(str349 != null)
+					if(extension != null)
 					{
-					instance.Extension = str349;
+					instance.Extension = extension;
 					}
 					break;
 				}
@@ -817,8 +817,8 @@ using System;
 		private static void Write(global::csproto.CSReqCompleteLevel instance, global::ProtoBuf.ProtoWriter dest)
 		{
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqCompleteLevel))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqCompleteLevel), (instance).GetType()); }
-			global::csproto.CSLevelInfo val = (instance).Level;
-			if(val != null)
+			global::csproto.CSLevelInfo level = (instance).Level;
+			if(level != null)
 			{
 				// A nested message goes out as length-delimited (WireType.String), not as a group.
 				// The header for field 1 is (1 << 3) | 2 = 10.
@@ -826,10 +826,10 @@ using System;
 				// StartSubItem and EndSubItem must pair around exactly one nested Write, because
 				// the token is what lets the writer fill in the length prefix for the bytes in
 				// between.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((val), (dest));
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((level), (dest));
 				// This resolves to the CSLevelInfo overload of Write, which applies its own
 				// exact-type check to the nested value.
-				@Write((val), (dest));
+				@Write((level), (dest));
 				ProtoBuf.ProtoWriter.EndSubItem(token, (dest));
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
@@ -849,16 +849,16 @@ using System;
 					}
 					// The current Level is passed into the nested Read, so a repeated field 1
 					// merges into the same CSLevelInfo instead of replacing it.
-					global::csproto.CSLevelInfo t = (instance).Level;
+					global::csproto.CSLevelInfo level = (instance).Level;
 					// StartSubItem limits the nested Read to the length prefix, so that the inner
 					// loop stops at the end of the sub-message and not at the end of the outer
 					// one.
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem((source));
-					global::csproto.CSLevelInfo val308 = (@Read((t), (source)));
+					global::csproto.CSLevelInfo merged = (@Read((level), (source)));
 					// EndSubItem must follow the nested Read before the outer loop continues, or
 					// the next outer field header would be read from the wrong position.
 					ProtoBuf.ProtoReader.EndSubItem(token, (source));
-					global::csproto.CSLevelInfo val309 = (val308);
+					global::csproto.CSLevelInfo val309 = (merged);
 					// Level is assigned only when the nested Read returns an object.
 					if((object)(val309) != null)
 					{
@@ -891,9 +891,9 @@ using System;
 			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqEnterBattle))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqEnterBattle), (instance).GetType()); }
 			// Type is always written, even as 0, so a receiver always sees field 1 for this
 			// request.
-			int val = (instance).Type;
+			int type = (instance).Type;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(val, (dest));
+			ProtoBuf.ProtoWriter.WriteInt32(type, (dest));
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
 		}
 		private static global::csproto.CSReqEnterBattle Read(global::csproto.CSReqEnterBattle instance, global::ProtoBuf.ProtoReader source)
@@ -909,8 +909,8 @@ using System;
 						instance = new global::csproto.CSReqEnterBattle();
 						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
 					}
-					int num347 = source.ReadInt32();
-					instance.Type = num347;
+					int type = source.ReadInt32();
+					instance.Type = type;
 					break;
 				}
 				default:

@@ -25,12 +25,12 @@ using System;
 				{
 					// The instance is created lazily, inside each case, so that a caller-supplied
 					// object is reused and a new one is made only when the caller passed null.
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSNotifyRoundNum();
 						// NoteObject is called right after construction, before any field is read,
 						// so the reader knows about the object before its contents are parsed.
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// If field 1 appears more than once, each read overwrites the last, so the
 					// final value wins.
@@ -40,25 +40,25 @@ using System;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSNotifyRoundNum();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// Field numbers this overload does not know are stored on the instance as
-					// extension data instead of being dropped. The cast requires the type to
-					// implement IExtensible; any other type throws InvalidCastException here.
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					// extension data instead of being dropped, which needs the type to implement
+					// IExtensible.
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
 			// An empty message has no field headers, so no case ever runs. The new object is made
 			// here so that Read never returns null, even for zero bytes of input.
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSNotifyRoundNum();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
@@ -67,27 +67,27 @@ using System;
 		{
 			// Only the exact type is accepted. A derived instance throws here instead of being
 			// written with the base layout, which would silently lose the subclass's data.
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSNotifySkillCD))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSNotifySkillCD), (instance).GetType()); }
-			string actorID = (instance).ActorID;
+			if(instance.GetType() != typeof(global::csproto.CSNotifySkillCD)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSNotifySkillCD), instance.GetType()); }
+			string actorID = instance.ActorID;
 			// A null string writes nothing, so on read the field stays at the target's existing
 			// value. An empty string is still written, as header plus a zero length.
 			if(actorID != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(actorID, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(actorID, dest);
 			}
-			int skillID = (instance).SkillID;
+			int skillID = instance.SkillID;
 			// Integers are written even when zero, so every message carries these fields. For
 			// example, field 2 with SkillID 5 costs two bytes: the header (2 << 3) | 0 = 16, then
 			// 5. A negative int32 is sign-extended and takes ten varint bytes.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(skillID, (dest));
-			int skillCD = (instance).SkillCD;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(skillCD, (dest));
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(skillID, dest);
+			int skillCD = instance.SkillCD;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(skillCD, dest);
 			// Retained unknown fields are written after all known fields, so a read-then-write
 			// round trip keeps them, placed at the end.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSNotifySkillCD Read(global::csproto.CSNotifySkillCD instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -97,10 +97,10 @@ using System;
 				switch (num) {
 				case 1:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSNotifySkillCD();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string actorID = source.ReadString();
 					// The null check is defensive: a missing field never reaches this case, so
@@ -113,10 +113,10 @@ using System;
 				}
 				case 2:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSNotifySkillCD();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int skillID = source.ReadInt32();
 					instance.SkillID = skillID;
@@ -124,10 +124,10 @@ using System;
 				}
 				case 3:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSNotifySkillCD();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int skillCD = source.ReadInt32();
 					instance.SkillCD = skillCD;
@@ -135,34 +135,34 @@ using System;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSNotifySkillCD();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSNotifySkillCD();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSNotifyTargetDead instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSNotifyTargetDead))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSNotifyTargetDead), (instance).GetType()); }
-			string actorID = (instance).ActorID;
+			if(instance.GetType() != typeof(global::csproto.CSNotifyTargetDead)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSNotifyTargetDead), instance.GetType()); }
+			string actorID = instance.ActorID;
 			if(actorID != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(actorID, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(actorID, dest);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSNotifyTargetDead Read(global::csproto.CSNotifyTargetDead instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -172,10 +172,10 @@ using System;
 				switch (num) {
 				case 1:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSNotifyTargetDead();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string actorID = source.ReadString();
 					if(actorID != null)
@@ -186,48 +186,48 @@ using System;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSNotifyTargetDead();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSNotifyTargetDead();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSPayInfo instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSPayInfo))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSPayInfo), (instance).GetType()); }
-			string orderID = (instance).OrderID;
+			if(instance.GetType() != typeof(global::csproto.CSPayInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSPayInfo), instance.GetType()); }
+			string orderID = instance.OrderID;
 			if(orderID != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(orderID, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(orderID, dest);
 			}
-			string extension = (instance).Extension;
+			string extension = instance.Extension;
 			if(extension != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(extension, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(extension, dest);
 			}
 			// RetCode and ProductID are written unconditionally, so a reader of these bytes cannot
 			// tell an explicit 0 from a value that was never set.
-			int retCode = (instance).RetCode;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(retCode, (dest));
-			int productID = (instance).ProductID;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(productID, (dest));
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			int retCode = instance.RetCode;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(retCode, dest);
+			int productID = instance.ProductID;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(productID, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSPayInfo Read(global::csproto.CSPayInfo instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -237,10 +237,10 @@ using System;
 				switch (num) {
 				case 1:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSPayInfo();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string orderID = source.ReadString();
 					if(orderID != null)
@@ -251,10 +251,10 @@ using System;
 				}
 				case 2:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSPayInfo();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string extension = source.ReadString();
 					if(extension != null)
@@ -265,10 +265,10 @@ using System;
 				}
 				case 3:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSPayInfo();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int retCode = source.ReadInt32();
 					instance.RetCode = retCode;
@@ -276,10 +276,10 @@ using System;
 				}
 				case 4:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSPayInfo();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int productID = source.ReadInt32();
 					instance.ProductID = productID;
@@ -287,30 +287,30 @@ using System;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSPayInfo();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSPayInfo();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSPlayerEnd instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSPlayerEnd))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSPlayerEnd), (instance).GetType()); }
+			if(instance.GetType() != typeof(global::csproto.CSPlayerEnd)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSPlayerEnd), instance.GetType()); }
 			// This message has no declared fields. Its bytes consist only of the retained
 			// extension data, so a fresh instance writes zero bytes.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSPlayerEnd Read(global::csproto.CSPlayerEnd instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -322,28 +322,28 @@ using System;
 				// as extension data and written back unchanged.
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSPlayerEnd();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSPlayerEnd();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSPlayerStart instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSPlayerStart))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSPlayerStart), (instance).GetType()); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			if(instance.GetType() != typeof(global::csproto.CSPlayerStart)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSPlayerStart), instance.GetType()); }
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSPlayerStart Read(global::csproto.CSPlayerStart instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -353,73 +353,73 @@ using System;
 				switch (num) {
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSPlayerStart();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSPlayerStart();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqAccountLogin instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqAccountLogin))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAccountLogin), (instance).GetType()); }
+			if(instance.GetType() != typeof(global::csproto.CSReqAccountLogin)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAccountLogin), instance.GetType()); }
 			// ProtocolVersion is unsigned and goes through WriteUInt32. Changing the property to
 			// int would change how values above int.MaxValue are encoded.
-			uint protocolVersion = (instance).ProtocolVersion;
+			uint protocolVersion = instance.ProtocolVersion;
 			// Field 1 as a varint has the header byte (1 << 3) | 0 = 8. Field numbers 1 to 15 fit
 			// in a one-byte header.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteUInt32(protocolVersion, (dest));
-			string clientVersion = (instance).ClientVersion;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteUInt32(protocolVersion, dest);
+			string clientVersion = instance.ClientVersion;
 			if(clientVersion != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(clientVersion, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(clientVersion, dest);
 			}
-			string u8ID = (instance).U8ID;
+			string u8ID = instance.U8ID;
 			if(u8ID != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(u8ID, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(u8ID, dest);
 			}
-			string u8Name = (instance).U8Name;
+			string u8Name = instance.U8Name;
 			if(u8Name != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(u8Name, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(u8Name, dest);
 			}
-			string accessToken = (instance).AccessToken;
+			string accessToken = instance.AccessToken;
 			if(accessToken != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(accessToken, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(accessToken, dest);
 			}
 			// Fields 6 to 9 are always emitted, in ascending order after the optional strings.
 			// Field 9 has the header (9 << 3) | 0 = 72.
-			int channelID = (instance).ChannelID;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(channelID, (dest));
-			int accountType = (instance).AccountType;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(accountType, (dest));
-			int loginType = (instance).LoginType;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(loginType, (dest));
-			int reConnection = (instance).ReConnection;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(reConnection, (dest));
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			int channelID = instance.ChannelID;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(channelID, dest);
+			int accountType = instance.AccountType;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(accountType, dest);
+			int loginType = instance.LoginType;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(loginType, dest);
+			int reConnection = instance.ReConnection;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(reConnection, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqAccountLogin Read(global::csproto.CSReqAccountLogin instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -429,10 +429,10 @@ using System;
 				switch (num) {
 				case 1:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// This must stay ReadUInt32 to match the WriteUInt32 above. A signed read of
 					// the same varint would give a different value for large numbers.
@@ -442,10 +442,10 @@ using System;
 				}
 				case 2:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string clientVersion = source.ReadString();
 					if(clientVersion != null)
@@ -456,10 +456,10 @@ using System;
 				}
 				case 3:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string u8ID = source.ReadString();
 					if(u8ID != null)
@@ -470,10 +470,10 @@ using System;
 				}
 				case 4:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string u8Name = source.ReadString();
 					if(u8Name != null)
@@ -484,10 +484,10 @@ using System;
 				}
 				case 5:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string accessToken = source.ReadString();
 					if(accessToken != null)
@@ -498,10 +498,10 @@ using System;
 				}
 				case 6:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int channelID = source.ReadInt32();
 					instance.ChannelID = channelID;
@@ -509,10 +509,10 @@ using System;
 				}
 				case 7:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int accountType = source.ReadInt32();
 					instance.AccountType = accountType;
@@ -520,10 +520,10 @@ using System;
 				}
 				case 8:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int loginType = source.ReadInt32();
 					instance.LoginType = loginType;
@@ -531,10 +531,10 @@ using System;
 				}
 				case 9:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int reConnection = source.ReadInt32();
 					instance.ReConnection = reConnection;
@@ -542,28 +542,28 @@ using System;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogin();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqAccountLogin();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqAccountLogout instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqAccountLogout))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAccountLogout), (instance).GetType()); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			if(instance.GetType() != typeof(global::csproto.CSReqAccountLogout)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAccountLogout), instance.GetType()); }
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqAccountLogout Read(global::csproto.CSReqAccountLogout instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -573,28 +573,28 @@ using System;
 				switch (num) {
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAccountLogout();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqAccountLogout();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqAchievementList instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqAchievementList))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAchievementList), (instance).GetType()); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			if(instance.GetType() != typeof(global::csproto.CSReqAchievementList)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAchievementList), instance.GetType()); }
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqAchievementList Read(global::csproto.CSReqAchievementList instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -604,31 +604,31 @@ using System;
 				switch (num) {
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAchievementList();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqAchievementList();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqAchievementReward instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqAchievementReward))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAchievementReward), (instance).GetType()); }
-			uint id = (instance).ID;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteUInt32(id, (dest));
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			if(instance.GetType() != typeof(global::csproto.CSReqAchievementReward)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqAchievementReward), instance.GetType()); }
+			uint id = instance.ID;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqAchievementReward Read(global::csproto.CSReqAchievementReward instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -638,10 +638,10 @@ using System;
 				switch (num) {
 				case 1:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAchievementReward();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					uint id = source.ReadUInt32();
 					instance.ID = id;
@@ -649,28 +649,28 @@ using System;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqAchievementReward();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqAchievementReward();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqBattleSquare instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqBattleSquare))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqBattleSquare), (instance).GetType()); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			if(instance.GetType() != typeof(global::csproto.CSReqBattleSquare)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqBattleSquare), instance.GetType()); }
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqBattleSquare Read(global::csproto.CSReqBattleSquare instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -680,55 +680,55 @@ using System;
 				switch (num) {
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqBattleSquare();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqBattleSquare();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqBindAccount instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqBindAccount))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqBindAccount), (instance).GetType()); }
-			string newU8ID = (instance).NewU8ID;
+			if(instance.GetType() != typeof(global::csproto.CSReqBindAccount)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqBindAccount), instance.GetType()); }
+			string newU8ID = instance.NewU8ID;
 			if(newU8ID != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(newU8ID, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(newU8ID, dest);
 			}
-			string newU8Name = (instance).NewU8Name;
+			string newU8Name = instance.NewU8Name;
 			if(newU8Name != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(newU8Name, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(newU8Name, dest);
 			}
-			string accessToken = (instance).AccessToken;
+			string accessToken = instance.AccessToken;
 			if(accessToken != null)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(accessToken, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(accessToken, dest);
 			}
-			string extension = (instance).Extension;
+			string extension = instance.Extension;
 			// Unlike the other strings, Extension is skipped when it is empty as well as when it
 			// is null. After a round trip, an empty Extension comes back as whatever value the
 			// target already held, not as "".
 			if(extension != null && (extension != ""))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, (dest));
-				ProtoBuf.ProtoWriter.WriteString(extension, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(extension, dest);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqBindAccount Read(global::csproto.CSReqBindAccount instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -738,10 +738,10 @@ using System;
 				switch (num) {
 				case 1:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqBindAccount();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string newU8ID = source.ReadString();
 					if(newU8ID != null)
@@ -752,10 +752,10 @@ using System;
 				}
 				case 2:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqBindAccount();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string newU8Name = source.ReadString();
 					if(newU8Name != null)
@@ -766,10 +766,10 @@ using System;
 				}
 				case 3:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqBindAccount();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string accessToken = source.ReadString();
 					if(accessToken != null)
@@ -780,10 +780,10 @@ using System;
 				}
 				case 4:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqBindAccount();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					string extension = source.ReadString();
 					// Field 4 is present only when the sender wrote a non-empty value, or when the
@@ -796,43 +796,43 @@ using System;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqBindAccount();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqBindAccount();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqCompleteLevel instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqCompleteLevel))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqCompleteLevel), (instance).GetType()); }
-			global::csproto.CSLevelInfo level = (instance).Level;
+			if(instance.GetType() != typeof(global::csproto.CSReqCompleteLevel)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqCompleteLevel), instance.GetType()); }
+			global::csproto.CSLevelInfo level = instance.Level;
 			if(level != null)
 			{
 				// A nested message goes out as length-delimited (WireType.String), not as a group.
 				// The header for field 1 is (1 << 3) | 2 = 10.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, (dest));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				// StartSubItem and EndSubItem must pair around exactly one nested Write, because
 				// the token is what lets the writer fill in the length prefix for the bytes in
 				// between.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((level), (dest));
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(level, dest);
 				// This resolves to the CSLevelInfo overload of Write, which applies its own
 				// exact-type check to the nested value.
-				@Write((level), (dest));
-				ProtoBuf.ProtoWriter.EndSubItem(token, (dest));
+				Write(level, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqCompleteLevel Read(global::csproto.CSReqCompleteLevel instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -842,59 +842,58 @@ using System;
 				switch (num) {
 				case 1:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqCompleteLevel();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// The current Level is passed into the nested Read, so a repeated field 1
 					// merges into the same CSLevelInfo instead of replacing it.
-					global::csproto.CSLevelInfo level = (instance).Level;
+					global::csproto.CSLevelInfo level = instance.Level;
 					// StartSubItem limits the nested Read to the length prefix, so that the inner
 					// loop stops at the end of the sub-message and not at the end of the outer
 					// one.
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem((source));
-					global::csproto.CSLevelInfo merged = (@Read((level), (source)));
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+					global::csproto.CSLevelInfo merged = Read(level, source);
 					// EndSubItem must follow the nested Read before the outer loop continues, or
 					// the next outer field header would be read from the wrong position.
-					ProtoBuf.ProtoReader.EndSubItem(token, (source));
-					global::csproto.CSLevelInfo val309 = (merged);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// Level is assigned only when the nested Read returns an object.
-					if((object)(val309) != null)
+					if(merged != null)
 					{
-						instance.Level = val309;
+						instance.Level = merged;
 					}
 					break;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqCompleteLevel();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqCompleteLevel();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqEnterBattle instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqEnterBattle))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqEnterBattle), (instance).GetType()); }
+			if(instance.GetType() != typeof(global::csproto.CSReqEnterBattle)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqEnterBattle), instance.GetType()); }
 			// Type is always written, even as 0, so a receiver always sees field 1 for this
 			// request.
-			int type = (instance).Type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, (dest));
-			ProtoBuf.ProtoWriter.WriteInt32(type, (dest));
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			int type = instance.Type;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(type, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqEnterBattle Read(global::csproto.CSReqEnterBattle instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -904,10 +903,10 @@ using System;
 				switch (num) {
 				case 1:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqEnterBattle();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					int type = source.ReadInt32();
 					instance.Type = type;
@@ -915,28 +914,28 @@ using System;
 				}
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqEnterBattle();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqEnterBattle();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 		private static void Write(global::csproto.CSReqEnterBattleSuccess instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if(((object)(instance).GetType()) != (typeof(global::csproto.CSReqEnterBattleSuccess))) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqEnterBattleSuccess), (instance).GetType()); }
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(instance), (dest));
+			if(instance.GetType() != typeof(global::csproto.CSReqEnterBattleSuccess)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::csproto.CSReqEnterBattleSuccess), instance.GetType()); }
+			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 		private static global::csproto.CSReqEnterBattleSuccess Read(global::csproto.CSReqEnterBattleSuccess instance, global::ProtoBuf.ProtoReader source)
 		{
@@ -946,23 +945,22 @@ using System;
 				switch (num) {
 				default:
 				{
-					if (((object)instance) == null)
+					if (instance == null)
 					{
 						instance = new global::csproto.CSReqEnterBattleSuccess();
-						ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 				}
 			}
-			if (((object)instance) == null)
+			if (instance == null)
 			{
 				instance = new global::csproto.CSReqEnterBattleSuccess();
-				ProtoBuf.ProtoReader.NoteObject((object)instance, source);
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
 	}
-#pragma warning restore CS1591, CS0612

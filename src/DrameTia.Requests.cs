@@ -250,7 +250,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt32(__val, dest);
             string sval = obj.ProductID;
             // A null string is not written at all, so a reader sees field 2 as absent.
-            if ((object)sval != null)
+            if (sval != null)
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 ProtoWriter.WriteString(sval, dest);
@@ -290,7 +290,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                         string sval = source.ReadString();
                         // Only a non-null string replaces ProductID. Otherwise ProductID keeps
                         // whatever value obj already held.
-                        if ((object)sval != null)
+                        if (sval != null)
                         {
                             obj.ProductID = sval;
                         }
@@ -339,13 +339,13 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             }
             // Attack and Defense are both optional, and each is written only when non-null.
             string sval = obj.Attack;
-            if ((object)sval != null)
+            if (sval != null)
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 ProtoWriter.WriteString(sval, dest);
             }
             string sval1 = obj.Defense;
-            if ((object)sval1 != null)
+            if (sval1 != null)
             {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 ProtoWriter.WriteString(sval1, dest);
@@ -379,7 +379,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                             obj = __orig_value;
                         }
                         string sval = source.ReadString();
-                        if ((object)sval != null)
+                        if (sval != null)
                         {
                             obj.Attack = sval;
                         }
@@ -394,7 +394,7 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                         // Reuses the string local from case 2. It is assigned here before it is
                         // tested.
                         sval = source.ReadString();
-                        if ((object)sval != null)
+                        if (sval != null)
                         {
                             obj.Defense = sval;
                         }

@@ -7,9 +7,9 @@ public sealed partial class DrameTia : TypeModel
   // Keys 0 to 9: tables, their rows and the cell types, laid out as in DrameTia.TablesGameSystemInfoToItems.cs.
   private static void Write(global::ACHIEVEMENT value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::ACHIEVEMENT)))
+    if(value.GetType() != typeof(global::ACHIEVEMENT))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::ACHIEVEMENT), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::ACHIEVEMENT), value.GetType());
     }
     Dictionary<int, global::ACHIEVEMENT_DATA> para = value.Para;
     if(para != null)
@@ -77,9 +77,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::ACHIEVEMENT_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::ACHIEVEMENT_DATA)))
+    if(value.GetType() != typeof(global::ACHIEVEMENT_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::ACHIEVEMENT_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::ACHIEVEMENT_DATA), value.GetType());
     }
   }
   private static global::ACHIEVEMENT_DATA Read(global::ACHIEVEMENT_DATA value, ProtoBuf.ProtoReader source)
@@ -105,9 +105,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::ACHIEVEMENT_TYPE value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::ACHIEVEMENT_TYPE)))
+    if(value.GetType() != typeof(global::ACHIEVEMENT_TYPE))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::ACHIEVEMENT_TYPE), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::ACHIEVEMENT_TYPE), value.GetType());
     }
     Dictionary<int, global::ACHIEVEMENT_TYPE_DATA> para = value.Para;
     if(para != null)
@@ -175,9 +175,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::ACHIEVEMENT_TYPE_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::ACHIEVEMENT_TYPE_DATA)))
+    if(value.GetType() != typeof(global::ACHIEVEMENT_TYPE_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::ACHIEVEMENT_TYPE_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::ACHIEVEMENT_TYPE_DATA), value.GetType());
     }
   }
   private static global::ACHIEVEMENT_TYPE_DATA Read(global::ACHIEVEMENT_TYPE_DATA value, ProtoBuf.ProtoReader source)
@@ -203,9 +203,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::BOSS_LEVEL value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::BOSS_LEVEL)))
+    if(value.GetType() != typeof(global::BOSS_LEVEL))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::BOSS_LEVEL), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::BOSS_LEVEL), value.GetType());
     }
     Dictionary<int, global::BOSS_LEVEL_DATA> para = value.Para;
     if(para != null)
@@ -273,9 +273,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::BOSS_LEVEL_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::BOSS_LEVEL_DATA)))
+    if(value.GetType() != typeof(global::BOSS_LEVEL_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::BOSS_LEVEL_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::BOSS_LEVEL_DATA), value.GetType());
     }
   }
   private static global::BOSS_LEVEL_DATA Read(global::BOSS_LEVEL_DATA value, ProtoBuf.ProtoReader source)
@@ -301,9 +301,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::CellData value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::CellData)))
+    if(value.GetType() != typeof(global::CellData))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::CellData), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::CellData), value.GetType());
     }
   }
   private static global::CellData Read(global::CellData value, ProtoBuf.ProtoReader source)
@@ -329,9 +329,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::CellState value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::CellState)))
+    if(value.GetType() != typeof(global::CellState))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::CellState), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::CellState), value.GetType());
     }
   }
   private static global::CellState Read(global::CellState value, ProtoBuf.ProtoReader source)
@@ -357,9 +357,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::COMMON_LABEL value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::COMMON_LABEL)))
+    if(value.GetType() != typeof(global::COMMON_LABEL))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::COMMON_LABEL), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::COMMON_LABEL), value.GetType());
     }
     Dictionary<int, global::COMMON_LABEL_DATA> para = value.Para;
     if(para != null)
@@ -427,9 +427,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::COMMON_LABEL_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::COMMON_LABEL_DATA)))
+    if(value.GetType() != typeof(global::COMMON_LABEL_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::COMMON_LABEL_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::COMMON_LABEL_DATA), value.GetType());
     }
   }
   private static global::COMMON_LABEL_DATA Read(global::COMMON_LABEL_DATA value, ProtoBuf.ProtoReader source)

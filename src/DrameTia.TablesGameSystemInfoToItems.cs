@@ -133,9 +133,9 @@ public sealed partial class DrameTia : TypeModel
   {
     // Only the exact type is accepted. A derived class is rejected because this model lists no
     // subtypes, so its extra data could not be written or read back.
-    if(((object) value).GetType() != (typeof(global::GAME_TYPE)))
+    if(value.GetType() != typeof(global::GAME_TYPE))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::GAME_TYPE), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::GAME_TYPE), value.GetType());
     }
     Dictionary<int, global::GAME_TYPE_DATA> para = value.Para;
     if(para != null)
@@ -227,9 +227,9 @@ public sealed partial class DrameTia : TypeModel
   /// </summary>
   private static void Write(global::GAME_TYPE_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::GAME_TYPE_DATA)))
+    if(value.GetType() != typeof(global::GAME_TYPE_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::GAME_TYPE_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::GAME_TYPE_DATA), value.GetType());
     }
     // ID is always written, even when it is 0. Unlike the strings, it is never omitted.
     int id = value.ID;
@@ -383,9 +383,9 @@ public sealed partial class DrameTia : TypeModel
   /// </summary>
   private static void Write(global::GARBAGE value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::GARBAGE)))
+    if(value.GetType() != typeof(global::GARBAGE))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::GARBAGE), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::GARBAGE), value.GetType());
     }
     Dictionary<int, global::GARBAGE_DATA> para = value.Para;
     if(para != null)
@@ -461,9 +461,9 @@ public sealed partial class DrameTia : TypeModel
   /// </summary>
   private static void Write(global::GARBAGE_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::GARBAGE_DATA)))
+    if(value.GetType() != typeof(global::GARBAGE_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::GARBAGE_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::GARBAGE_DATA), value.GetType());
     }
     int id = value.ID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -638,9 +638,9 @@ public sealed partial class DrameTia : TypeModel
   /// </summary>
   private static void Write(global::GARBAGE_TYPE value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::GARBAGE_TYPE)))
+    if(value.GetType() != typeof(global::GARBAGE_TYPE))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::GARBAGE_TYPE), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::GARBAGE_TYPE), value.GetType());
     }
     Dictionary<int, global::GARBAGE_TYPE_DATA> para = value.Para;
     if(para != null)
@@ -716,9 +716,9 @@ public sealed partial class DrameTia : TypeModel
   /// </summary>
   private static void Write(global::GARBAGE_TYPE_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::GARBAGE_TYPE_DATA)))
+    if(value.GetType() != typeof(global::GARBAGE_TYPE_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::GARBAGE_TYPE_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::GARBAGE_TYPE_DATA), value.GetType());
     }
     int id = value.ID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -885,9 +885,9 @@ public sealed partial class DrameTia : TypeModel
   /// </summary>
   private static void Write(global::ITEMS value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::ITEMS)))
+    if(value.GetType() != typeof(global::ITEMS))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::ITEMS), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::ITEMS), value.GetType());
     }
     Dictionary<int, global::ITEMS_DATA> para = value.Para;
     if(para != null)

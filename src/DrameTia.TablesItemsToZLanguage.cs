@@ -7,9 +7,9 @@ public sealed partial class DrameTia : TypeModel
   // Keys 89 to 124: tables, their rows and MapData, laid out as in DrameTia.TablesGameSystemInfoToItems.cs.
   private static void Write(global::ITEMS_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::ITEMS_DATA)))
+    if(value.GetType() != typeof(global::ITEMS_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::ITEMS_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::ITEMS_DATA), value.GetType());
     }
   }
   private static global::ITEMS_DATA Read(global::ITEMS_DATA value, ProtoBuf.ProtoReader source)
@@ -35,9 +35,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::ITEMS_TYPE value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::ITEMS_TYPE)))
+    if(value.GetType() != typeof(global::ITEMS_TYPE))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::ITEMS_TYPE), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::ITEMS_TYPE), value.GetType());
     }
     Dictionary<int, global::ITEMS_TYPE_DATA> para = value.Para;
     if(para != null)
@@ -105,9 +105,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::ITEMS_TYPE_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::ITEMS_TYPE_DATA)))
+    if(value.GetType() != typeof(global::ITEMS_TYPE_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::ITEMS_TYPE_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::ITEMS_TYPE_DATA), value.GetType());
     }
   }
   private static global::ITEMS_TYPE_DATA Read(global::ITEMS_TYPE_DATA value, ProtoBuf.ProtoReader source)
@@ -133,9 +133,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::LEVELS value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::LEVELS)))
+    if(value.GetType() != typeof(global::LEVELS))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::LEVELS), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::LEVELS), value.GetType());
     }
     Dictionary<int, global::LEVELS_DATA> para = value.Para;
     if(para != null)
@@ -203,9 +203,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::LEVELS_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::LEVELS_DATA)))
+    if(value.GetType() != typeof(global::LEVELS_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::LEVELS_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::LEVELS_DATA), value.GetType());
     }
   }
   private static global::LEVELS_DATA Read(global::LEVELS_DATA value, ProtoBuf.ProtoReader source)
@@ -231,9 +231,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::LUCKY_DRAW value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::LUCKY_DRAW)))
+    if(value.GetType() != typeof(global::LUCKY_DRAW))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::LUCKY_DRAW), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::LUCKY_DRAW), value.GetType());
     }
     Dictionary<int, global::LUCKY_DRAW_DATA> para = value.Para;
     if(para != null)
@@ -301,9 +301,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::LUCKY_DRAW_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::LUCKY_DRAW_DATA)))
+    if(value.GetType() != typeof(global::LUCKY_DRAW_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::LUCKY_DRAW_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::LUCKY_DRAW_DATA), value.GetType());
     }
   }
   private static global::LUCKY_DRAW_DATA Read(global::LUCKY_DRAW_DATA value, ProtoBuf.ProtoReader source)
@@ -329,9 +329,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::MapData value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::MapData)))
+    if(value.GetType() != typeof(global::MapData))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::MapData), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::MapData), value.GetType());
     }
   }
   private static global::MapData Read(global::MapData value, ProtoBuf.ProtoReader source)
@@ -357,9 +357,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::PAY value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::PAY)))
+    if(value.GetType() != typeof(global::PAY))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::PAY), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::PAY), value.GetType());
     }
     Dictionary<int, global::PAY_DATA> para = value.Para;
     if(para != null)
@@ -427,9 +427,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::PAY_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::PAY_DATA)))
+    if(value.GetType() != typeof(global::PAY_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::PAY_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::PAY_DATA), value.GetType());
     }
   }
   private static global::PAY_DATA Read(global::PAY_DATA value, ProtoBuf.ProtoReader source)
@@ -455,9 +455,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::PAY_STANDALONE value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::PAY_STANDALONE)))
+    if(value.GetType() != typeof(global::PAY_STANDALONE))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::PAY_STANDALONE), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::PAY_STANDALONE), value.GetType());
     }
     Dictionary<int, global::PAY_STANDALONE_DATA> para = value.Para;
     if(para != null)
@@ -525,9 +525,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::PAY_STANDALONE_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::PAY_STANDALONE_DATA)))
+    if(value.GetType() != typeof(global::PAY_STANDALONE_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::PAY_STANDALONE_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::PAY_STANDALONE_DATA), value.GetType());
     }
   }
   private static global::PAY_STANDALONE_DATA Read(global::PAY_STANDALONE_DATA value, ProtoBuf.ProtoReader source)
@@ -553,9 +553,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::PROP value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::PROP)))
+    if(value.GetType() != typeof(global::PROP))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::PROP), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::PROP), value.GetType());
     }
     Dictionary<int, global::PROP_DATA> para = value.Para;
     if(para != null)
@@ -623,9 +623,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::PROP_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::PROP_DATA)))
+    if(value.GetType() != typeof(global::PROP_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::PROP_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::PROP_DATA), value.GetType());
     }
   }
   private static global::PROP_DATA Read(global::PROP_DATA value, ProtoBuf.ProtoReader source)
@@ -651,9 +651,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::SHOP value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::SHOP)))
+    if(value.GetType() != typeof(global::SHOP))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::SHOP), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::SHOP), value.GetType());
     }
     Dictionary<int, global::SHOP_DATA> para = value.Para;
     if(para != null)
@@ -721,9 +721,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::SHOP_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::SHOP_DATA)))
+    if(value.GetType() != typeof(global::SHOP_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::SHOP_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::SHOP_DATA), value.GetType());
     }
   }
   private static global::SHOP_DATA Read(global::SHOP_DATA value, ProtoBuf.ProtoReader source)
@@ -749,9 +749,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::SHOP_TYPE value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::SHOP_TYPE)))
+    if(value.GetType() != typeof(global::SHOP_TYPE))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::SHOP_TYPE), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::SHOP_TYPE), value.GetType());
     }
     Dictionary<int, global::SHOP_TYPE_DATA> para = value.Para;
     if(para != null)
@@ -819,9 +819,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::SHOP_TYPE_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::SHOP_TYPE_DATA)))
+    if(value.GetType() != typeof(global::SHOP_TYPE_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::SHOP_TYPE_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::SHOP_TYPE_DATA), value.GetType());
     }
   }
   private static global::SHOP_TYPE_DATA Read(global::SHOP_TYPE_DATA value, ProtoBuf.ProtoReader source)
@@ -847,9 +847,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::SIGN_ACTIVITY value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::SIGN_ACTIVITY)))
+    if(value.GetType() != typeof(global::SIGN_ACTIVITY))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::SIGN_ACTIVITY), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::SIGN_ACTIVITY), value.GetType());
     }
     Dictionary<int, global::SIGN_ACTIVITY_DATA> para = value.Para;
     if(para != null)
@@ -917,9 +917,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::SIGN_ACTIVITY_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::SIGN_ACTIVITY_DATA)))
+    if(value.GetType() != typeof(global::SIGN_ACTIVITY_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::SIGN_ACTIVITY_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::SIGN_ACTIVITY_DATA), value.GetType());
     }
   }
   private static global::SIGN_ACTIVITY_DATA Read(global::SIGN_ACTIVITY_DATA value, ProtoBuf.ProtoReader source)
@@ -945,9 +945,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::TEACHER value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::TEACHER)))
+    if(value.GetType() != typeof(global::TEACHER))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::TEACHER), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::TEACHER), value.GetType());
     }
     Dictionary<int, global::TEACHER_DATA> para = value.Para;
     if(para != null)
@@ -1015,9 +1015,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::TEACHER_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::TEACHER_DATA)))
+    if(value.GetType() != typeof(global::TEACHER_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::TEACHER_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::TEACHER_DATA), value.GetType());
     }
   }
   private static global::TEACHER_DATA Read(global::TEACHER_DATA value, ProtoBuf.ProtoReader source)
@@ -1043,9 +1043,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS), value.GetType());
     }
     Dictionary<int, global::Z_LANGUAGE_ITEMS_DATA> para = value.Para;
     if(para != null)
@@ -1113,9 +1113,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_DATA)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_DATA), value.GetType());
     }
   }
   private static global::Z_LANGUAGE_ITEMS_DATA Read(global::Z_LANGUAGE_ITEMS_DATA value, ProtoBuf.ProtoReader source)
@@ -1141,9 +1141,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_DESCRIPTION value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_DESCRIPTION)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_DESCRIPTION))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_DESCRIPTION), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_DESCRIPTION), value.GetType());
     }
     Dictionary<int, global::Z_LANGUAGE_ITEMS_DESCRIPTION_DATA> para = value.Para;
     if(para != null)
@@ -1211,9 +1211,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_DESCRIPTION_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_DESCRIPTION_DATA)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_DESCRIPTION_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_DESCRIPTION_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_DESCRIPTION_DATA), value.GetType());
     }
   }
   private static global::Z_LANGUAGE_ITEMS_DESCRIPTION_DATA Read(global::Z_LANGUAGE_ITEMS_DESCRIPTION_DATA value, ProtoBuf.ProtoReader source)
@@ -1239,9 +1239,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_NAME value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_NAME)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_NAME))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_NAME), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_NAME), value.GetType());
     }
     Dictionary<int, global::Z_LANGUAGE_ITEMS_NAME_DATA> para = value.Para;
     if(para != null)
@@ -1309,9 +1309,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_NAME_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_NAME_DATA)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_NAME_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_NAME_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_NAME_DATA), value.GetType());
     }
   }
   private static global::Z_LANGUAGE_ITEMS_NAME_DATA Read(global::Z_LANGUAGE_ITEMS_NAME_DATA value, ProtoBuf.ProtoReader source)
@@ -1337,9 +1337,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION), value.GetType());
     }
     Dictionary<int, global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA> para = value.Para;
     if(para != null)
@@ -1407,9 +1407,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA), value.GetType());
     }
   }
   private static global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA Read(global::Z_LANGUAGE_ITEMS_TYPE_DESCRIPTION_DATA value, ProtoBuf.ProtoReader source)
@@ -1435,9 +1435,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_TYPE_NAME value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_TYPE_NAME)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_TYPE_NAME))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_TYPE_NAME), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_TYPE_NAME), value.GetType());
     }
     Dictionary<int, global::Z_LANGUAGE_ITEMS_TYPE_NAME_DATA> para = value.Para;
     if(para != null)
@@ -1505,9 +1505,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_ITEMS_TYPE_NAME_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_ITEMS_TYPE_NAME_DATA)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_ITEMS_TYPE_NAME_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_TYPE_NAME_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_ITEMS_TYPE_NAME_DATA), value.GetType());
     }
   }
   private static global::Z_LANGUAGE_ITEMS_TYPE_NAME_DATA Read(global::Z_LANGUAGE_ITEMS_TYPE_NAME_DATA value, ProtoBuf.ProtoReader source)
@@ -1533,9 +1533,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION), value.GetType());
     }
     Dictionary<int, global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA> para = value.Para;
     if(para != null)
@@ -1603,9 +1603,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA), value.GetType());
     }
   }
   private static global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA Read(global::Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA value, ProtoBuf.ProtoReader source)
@@ -1631,9 +1631,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_SHOP_TYPE_NAME value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_SHOP_TYPE_NAME)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_SHOP_TYPE_NAME))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_SHOP_TYPE_NAME), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_SHOP_TYPE_NAME), value.GetType());
     }
     Dictionary<int, global::Z_LANGUAGE_SHOP_TYPE_NAME_DATA> para = value.Para;
     if(para != null)
@@ -1701,9 +1701,9 @@ public sealed partial class DrameTia : TypeModel
 
   private static void Write(global::Z_LANGUAGE_SHOP_TYPE_NAME_DATA value, ProtoBuf.ProtoWriter dest)
   {
-    if(((object) value).GetType() != (typeof(global::Z_LANGUAGE_SHOP_TYPE_NAME_DATA)))
+    if(value.GetType() != typeof(global::Z_LANGUAGE_SHOP_TYPE_NAME_DATA))
     {
-      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_SHOP_TYPE_NAME_DATA), ((object) value).GetType());
+      DrameTia.ThrowUnexpectedSubtype(typeof(global::Z_LANGUAGE_SHOP_TYPE_NAME_DATA), value.GetType());
     }
   }
   private static global::Z_LANGUAGE_SHOP_TYPE_NAME_DATA Read(global::Z_LANGUAGE_SHOP_TYPE_NAME_DATA value, ProtoBuf.ProtoReader source)

@@ -30,12 +30,12 @@ public sealed partial class DrameTia : TypeModel
 			List<CSBattleActor>.Enumerator enumerator = actors.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				CSBattleActor value2 = enumerator.Current;
+				CSBattleActor actor = enumerator.Current;
 				// Each actor becomes its own length-delimited field 3 with header 0x1A (3 << 3 |
 				// 2). A null list writes nothing.
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(value2, writer);
-				DrameTia.Write(value2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(actor, writer);
+				DrameTia.Write(actor, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -178,16 +178,16 @@ public sealed partial class DrameTia : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(CSResGameCharLevelRanking), value.GetType());
 		}
-		List<CSGameCharLevelRanking> gameRinkingData = value.GameRinkingData;
-		if (gameRinkingData != null)
+		List<CSGameCharLevelRanking> rankings = value.GameRinkingData;
+		if (rankings != null)
 		{
-			List<CSGameCharLevelRanking>.Enumerator enumerator = gameRinkingData.GetEnumerator();
+			List<CSGameCharLevelRanking>.Enumerator enumerator = rankings.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				CSGameCharLevelRanking value2 = enumerator.Current;
+				CSGameCharLevelRanking ranking = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(value2, writer);
-				DrameTia.Write(value2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(ranking, writer);
+				DrameTia.Write(ranking, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -254,10 +254,10 @@ public sealed partial class DrameTia : TypeModel
 			List<CSLevelInfo>.Enumerator enumerator = levels.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				CSLevelInfo value2 = enumerator.Current;
+				CSLevelInfo level = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(value2, writer);
-				DrameTia.Write(value2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(level, writer);
+				DrameTia.Write(level, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -447,11 +447,11 @@ public sealed partial class DrameTia : TypeModel
 					// The current Detail is passed in, so a repeated field 2 merges into the same
 					// object instead of replacing it. The property is only set when the read
 					// yields an object.
-					CSPayInfo csPayInfo = DrameTia.Read(instance.Detail, reader);
+					CSPayInfo detail = DrameTia.Read(instance.Detail, reader);
 					ProtoReader.EndSubItem(token, reader);
-					if (csPayInfo != null)
+					if (detail != null)
 					{
-						instance.Detail = csPayInfo;
+						instance.Detail = detail;
 					}
 				}
 			}
@@ -582,12 +582,12 @@ public sealed partial class DrameTia : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(CSSkill), value.GetType());
 		}
-		int iD = value.ID;
+		int id = value.ID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(iD, writer);
-		int cD = value.CD;
+		ProtoWriter.WriteInt32(id, writer);
+		int cd = value.CD;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(cD, writer);
+		ProtoWriter.WriteInt32(cd, writer);
 		int energy = value.Energy;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(energy, writer);
@@ -735,12 +735,12 @@ public sealed partial class DrameTia : TypeModel
 			Dictionary<int, GAME_SYSTEM_INFO_DATA>.Enumerator enumerator = para.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				KeyValuePair<int, GAME_SYSTEM_INFO_DATA> value2 = enumerator.Current;
+				KeyValuePair<int, GAME_SYSTEM_INFO_DATA> pair = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// KeyValuePair is a struct with no object identity, so null is passed instead of
 				// an instance for reference tracking.
 				SubItemToken token = ProtoWriter.StartSubItem(null, writer);
-				DrameTia.Write(value2, writer);
+				DrameTia.Write(pair, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -815,40 +815,40 @@ public sealed partial class DrameTia : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GAME_SYSTEM_INFO_DATA), value.GetType());
 		}
 		// ID is always written, even when it is zero.
-		int iD = value.ID;
+		int id = value.ID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(iD, writer);
+		ProtoWriter.WriteInt32(id, writer);
 		// Null strings are left out. An empty string is still written as a header plus a zero
 		// length, for example 0x12 0x00 for NAME.
-		string nAME = value.NAME;
-		if (nAME != null)
+		string name = value.NAME;
+		if (name != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(nAME, writer);
+			ProtoWriter.WriteString(name, writer);
 		}
-		string dESCRIPTION = value.DESCRIPTION;
-		if (dESCRIPTION != null)
+		string description = value.DESCRIPTION;
+		if (description != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			ProtoWriter.WriteString(dESCRIPTION, writer);
+			ProtoWriter.WriteString(description, writer);
 		}
-		string sYSTEM_BUTTON_NAME = value.SYSTEM_BUTTON_NAME;
-		if (sYSTEM_BUTTON_NAME != null)
+		string buttonName = value.SYSTEM_BUTTON_NAME;
+		if (buttonName != null)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoWriter.WriteString(sYSTEM_BUTTON_NAME, writer);
+			ProtoWriter.WriteString(buttonName, writer);
 		}
-		string sYSTEM_BUTTON_ICON = value.SYSTEM_BUTTON_ICON;
-		if (sYSTEM_BUTTON_ICON != null)
+		string buttonIcon = value.SYSTEM_BUTTON_ICON;
+		if (buttonIcon != null)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-			ProtoWriter.WriteString(sYSTEM_BUTTON_ICON, writer);
+			ProtoWriter.WriteString(buttonIcon, writer);
 		}
-		string cOMMENT = value.COMMENT;
-		if (cOMMENT != null)
+		string comment = value.COMMENT;
+		if (comment != null)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-			ProtoWriter.WriteString(cOMMENT, writer);
+			ProtoWriter.WriteString(comment, writer);
 		}
 	}
 }

@@ -27,10 +27,8 @@ public sealed partial class DrameTia : TypeModel
 		List<CSBattleActor> actors = value.Actors;
 		if (actors != null)
 		{
-			List<CSBattleActor>.Enumerator enumerator = actors.GetEnumerator();
-			while (enumerator.MoveNext())
+			foreach (CSBattleActor actor in actors)
 			{
-				CSBattleActor actor = enumerator.Current;
 				// Each actor becomes its own length-delimited field 3 with header 0x1A (3 << 3 |
 				// 2). A null list writes nothing.
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -181,10 +179,8 @@ public sealed partial class DrameTia : TypeModel
 		List<CSGameCharLevelRanking> rankings = value.GameRinkingData;
 		if (rankings != null)
 		{
-			List<CSGameCharLevelRanking>.Enumerator enumerator = rankings.GetEnumerator();
-			while (enumerator.MoveNext())
+			foreach (CSGameCharLevelRanking ranking in rankings)
 			{
-				CSGameCharLevelRanking ranking = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(ranking, writer);
 				DrameTia.Write(ranking, writer);
@@ -251,10 +247,8 @@ public sealed partial class DrameTia : TypeModel
 		List<CSLevelInfo> levels = value.Levels;
 		if (levels != null)
 		{
-			List<CSLevelInfo>.Enumerator enumerator = levels.GetEnumerator();
-			while (enumerator.MoveNext())
+			foreach (CSLevelInfo level in levels)
 			{
-				CSLevelInfo level = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(level, writer);
 				DrameTia.Write(level, writer);
@@ -732,10 +726,8 @@ public sealed partial class DrameTia : TypeModel
 		Dictionary<int, GAME_SYSTEM_INFO_DATA> para = value.Para;
 		if (para != null)
 		{
-			Dictionary<int, GAME_SYSTEM_INFO_DATA>.Enumerator enumerator = para.GetEnumerator();
-			while (enumerator.MoveNext())
+			foreach (KeyValuePair<int, GAME_SYSTEM_INFO_DATA> pair in para)
 			{
-				KeyValuePair<int, GAME_SYSTEM_INFO_DATA> pair = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// KeyValuePair is a struct with no object identity, so null is passed instead of
 				// an instance for reference tracking.

@@ -36,9 +36,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 // with the reader before any value is stored on it.
                 if (obj == null)
                 {
-                    csproto.CSReqExitBattle __orig_value = new csproto.CSReqExitBattle();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSReqExitBattle created = new csproto.CSReqExitBattle();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 // This type has no known fields, so every field read is kept as extension data
                 // rather than dropped.
@@ -49,9 +49,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             // null back.
             if (obj == null)
             {
-                csproto.CSReqExitBattle __orig_value = new csproto.CSReqExitBattle();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSReqExitBattle created = new csproto.CSReqExitBattle();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -64,9 +64,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         {
             if (obj.GetType() != typeof(csproto.CSReqGameRanking))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSReqGameRanking), obj.GetType());
-            uint __val = obj.ID;
+            uint id = obj.ID;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__val, dest);
+            ProtoWriter.WriteUInt32(id, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -82,30 +82,30 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSReqGameRanking __orig_value = new csproto.CSReqGameRanking();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqGameRanking created = new csproto.CSReqGameRanking();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        uint __val = source.ReadUInt32();
-                        obj.ID = __val;
+                        uint id = source.ReadUInt32();
+                        obj.ID = id;
                         continue;
                 }
                 // Any field number other than 1 lands here and is kept as extension data for Write
                 // to send again.
                 if (obj == null)
                 {
-                    csproto.CSReqGameRanking __orig_value = new csproto.CSReqGameRanking();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSReqGameRanking created = new csproto.CSReqGameRanking();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSReqGameRanking __orig_value = new csproto.CSReqGameRanking();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSReqGameRanking created = new csproto.CSReqGameRanking();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -128,18 +128,18 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    csproto.CSReqGetLevels __orig_value = new csproto.CSReqGetLevels();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSReqGetLevels created = new csproto.CSReqGetLevels();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSReqGetLevels __orig_value = new csproto.CSReqGetLevels();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSReqGetLevels created = new csproto.CSReqGetLevels();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -150,9 +150,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSReqHello), obj.GetType());
             // Written as a signed int32. A negative value is sign-extended to 64 bits on the wire
             // and takes ten bytes, while 0 or a small positive value takes one.
-            int __val = obj.Reserve;
+            int reserve = obj.Reserve;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(reserve, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -166,28 +166,28 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSReqHello __orig_value = new csproto.CSReqHello();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqHello created = new csproto.CSReqHello();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        int __val = source.ReadInt32();
-                        obj.Reserve = __val;
+                        int reserve = source.ReadInt32();
+                        obj.Reserve = reserve;
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSReqHello __orig_value = new csproto.CSReqHello();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSReqHello created = new csproto.CSReqHello();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSReqHello __orig_value = new csproto.CSReqHello();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSReqHello created = new csproto.CSReqHello();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -197,9 +197,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             if (obj.GetType() != typeof(csproto.CSReqHit))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSReqHit), obj.GetType());
             // AttackID is written even when 0, so a reader always assigns it.
-            int __val = obj.AttackID;
+            int attackID = obj.AttackID;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(attackID, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -213,28 +213,28 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSReqHit __orig_value = new csproto.CSReqHit();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqHit created = new csproto.CSReqHit();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        int __val = source.ReadInt32();
-                        obj.AttackID = __val;
+                        int attackID = source.ReadInt32();
+                        obj.AttackID = attackID;
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSReqHit __orig_value = new csproto.CSReqHit();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSReqHit created = new csproto.CSReqHit();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSReqHit __orig_value = new csproto.CSReqHit();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSReqHit created = new csproto.CSReqHit();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -245,19 +245,19 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSReqPay), obj.GetType());
             // Fields are written in ascending field-number order. U8ID and ProductPrice always go
             // out, including when they are 0. ProductID goes out only when it is non-null.
-            int __val = obj.U8ID;
+            int u8ID = obj.U8ID;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
-            string sval = obj.ProductID;
+            ProtoWriter.WriteInt32(u8ID, dest);
+            string productID = obj.ProductID;
             // A null string is not written at all, so a reader sees field 2 as absent.
-            if (sval != null)
+            if (productID != null)
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(sval, dest);
+                ProtoWriter.WriteString(productID, dest);
             }
-            int __val1 = obj.ProductPrice;
+            int productPrice = obj.ProductPrice;
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val1, dest);
+            ProtoWriter.WriteInt32(productPrice, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -267,59 +267,59 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             while ((num = source.ReadFieldHeader()) > 0)
             {
                 // One local serves both int fields, and each case assigns it before use.
-                int __val;
+                int value;
                 switch (num)
                 {
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSReqPay __orig_value = new csproto.CSReqPay();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqPay created = new csproto.CSReqPay();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        __val = source.ReadInt32();
-                        obj.U8ID = __val;
+                        value = source.ReadInt32();
+                        obj.U8ID = value;
                         continue;
                     case 2:
                         if (obj == null)
                         {
-                            csproto.CSReqPay __orig_value = new csproto.CSReqPay();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqPay created = new csproto.CSReqPay();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        string sval = source.ReadString();
+                        string productID = source.ReadString();
                         // Only a non-null string replaces ProductID. Otherwise ProductID keeps
                         // whatever value obj already held.
-                        if (sval != null)
+                        if (productID != null)
                         {
-                            obj.ProductID = sval;
+                            obj.ProductID = productID;
                         }
                         continue;
                     case 3:
                         if (obj == null)
                         {
-                            csproto.CSReqPay __orig_value = new csproto.CSReqPay();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqPay created = new csproto.CSReqPay();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        __val = source.ReadInt32();
-                        obj.ProductPrice = __val;
+                        value = source.ReadInt32();
+                        obj.ProductPrice = value;
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSReqPay __orig_value = new csproto.CSReqPay();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSReqPay created = new csproto.CSReqPay();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSReqPay __orig_value = new csproto.CSReqPay();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSReqPay created = new csproto.CSReqPay();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -331,24 +331,24 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             // Unlike the other int fields here, ReqID is left off the wire when it is 0. A reader
             // that finds no field 1 does not assign ReqID, so the instance keeps whatever value it
             // started with.
-            int __val = obj.ReqID;
-            if (__val != 0)
+            int reqID = obj.ReqID;
+            if (reqID != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteInt32(__val, dest);
+                ProtoWriter.WriteInt32(reqID, dest);
             }
             // Attack and Defense are both optional, and each is written only when non-null.
-            string sval = obj.Attack;
-            if (sval != null)
+            string attack = obj.Attack;
+            if (attack != null)
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(sval, dest);
+                ProtoWriter.WriteString(attack, dest);
             }
-            string sval1 = obj.Defense;
-            if (sval1 != null)
+            string defense = obj.Defense;
+            if (defense != null)
             {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteString(sval1, dest);
+                ProtoWriter.WriteString(defense, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -358,62 +358,62 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                int __val;
+                int value;
                 switch (num)
                 {
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSReqStartAttack __orig_value = new csproto.CSReqStartAttack();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqStartAttack created = new csproto.CSReqStartAttack();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        __val = source.ReadInt32();
-                        obj.ReqID = __val;
+                        value = source.ReadInt32();
+                        obj.ReqID = value;
                         continue;
                     case 2:
                         if (obj == null)
                         {
-                            csproto.CSReqStartAttack __orig_value = new csproto.CSReqStartAttack();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqStartAttack created = new csproto.CSReqStartAttack();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        string sval = source.ReadString();
-                        if (sval != null)
+                        string text = source.ReadString();
+                        if (text != null)
                         {
-                            obj.Attack = sval;
+                            obj.Attack = text;
                         }
                         continue;
                     case 3:
                         if (obj == null)
                         {
-                            csproto.CSReqStartAttack __orig_value = new csproto.CSReqStartAttack();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSReqStartAttack created = new csproto.CSReqStartAttack();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // Reuses the string local from case 2. It is assigned here before it is
                         // tested.
-                        sval = source.ReadString();
-                        if (sval != null)
+                        text = source.ReadString();
+                        if (text != null)
                         {
-                            obj.Defense = sval;
+                            obj.Defense = text;
                         }
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSReqStartAttack __orig_value = new csproto.CSReqStartAttack();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSReqStartAttack created = new csproto.CSReqStartAttack();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSReqStartAttack __orig_value = new csproto.CSReqStartAttack();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSReqStartAttack created = new csproto.CSReqStartAttack();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -423,30 +423,30 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             if (obj.GetType() != typeof(csproto.CSResAccountLogin))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResAccountLogin), obj.GetType());
             // Result is written as an unsigned varint, even when 0.
-            uint __val = obj.Result;
+            uint result = obj.Result;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__val, dest);
+            ProtoWriter.WriteUInt32(result, dest);
             {
                 // obj.Player
-                csproto.CSGamePlayer __val1 = obj.Player;
+                csproto.CSGamePlayer player = obj.Player;
                 // Player is nested as a length-delimited sub-message under field 2, with header
                 // byte 0x12. It sits between fields 1 and 3 and is skipped when null.
-                if (__val1 != null)
+                if (player != null)
                 {
 
                     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem and EndSubItem must pair around the nested write. The token
                     // lets the writer put in the sub-message length once the nested fields are
                     // known.
-                    SubItemToken __token1 = ProtoWriter.StartSubItem(__val1, dest);
-                    Write(__val1, dest);
-                    ProtoWriter.EndSubItem(__token1, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(player, dest);
+                    Write(player, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // isNewAccount goes out under field 3 even when 0, so a reader always assigns it.
-            uint __val2 = obj.isNewAccount;
+            uint isNewAccount = obj.isNewAccount;
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__val2, dest);
+            ProtoWriter.WriteUInt32(isNewAccount, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -455,18 +455,18 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                uint __val;
+                uint value;
                 switch (num)
                 {
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSResAccountLogin __orig_value = new csproto.CSResAccountLogin();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResAccountLogin created = new csproto.CSResAccountLogin();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        __val = source.ReadUInt32();
-                        obj.Result = __val;
+                        value = source.ReadUInt32();
+                        obj.Result = value;
                         continue;
                     // obj must exist at this point because its current Player is passed to the
                     // nested Read. A second field 2, or an obj passed in with a Player already
@@ -474,49 +474,49 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 2:
                         if (obj == null)
                         {
-                            csproto.CSResAccountLogin __orig_value = new csproto.CSResAccountLogin();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResAccountLogin created = new csproto.CSResAccountLogin();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        csproto.CSGamePlayer __read1 = obj.Player;
+                        csproto.CSGamePlayer player = obj.Player;
                         // The nested Read stops at the end of the sub-item. EndSubItem then
                         // returns the reader to the outer message, and the two calls must stay
                         // paired.
-                        SubItemToken __token1 = ProtoReader.StartSubItem(source);
-                        csproto.CSGamePlayer __val1 = Read(__read1, source);
-                        ProtoReader.EndSubItem(__token1, source);
-                        csproto.CSGamePlayer __val2 = __val1;
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        csproto.CSGamePlayer read = Read(player, source);
+                        ProtoReader.EndSubItem(token, source);
+                        csproto.CSGamePlayer merged = read;
                         // Only a non-null result replaces Player.
-                        if (__val2 != null)
+                        if (merged != null)
                         {
-                            obj.Player = __val2;
+                            obj.Player = merged;
                         }
                         continue;
                     case 3:
                         if (obj == null)
                         {
-                            csproto.CSResAccountLogin __orig_value = new csproto.CSResAccountLogin();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResAccountLogin created = new csproto.CSResAccountLogin();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        __val = source.ReadUInt32();
-                        obj.isNewAccount = __val;
+                        value = source.ReadUInt32();
+                        obj.isNewAccount = value;
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSResAccountLogin __orig_value = new csproto.CSResAccountLogin();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSResAccountLogin created = new csproto.CSResAccountLogin();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSResAccountLogin __orig_value = new csproto.CSResAccountLogin();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSResAccountLogin created = new csproto.CSResAccountLogin();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -525,9 +525,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
         {
             if (obj.GetType() != typeof(csproto.CSResAccountLogout))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResAccountLogout), obj.GetType());
-            uint __val = obj.Result;
+            uint result = obj.Result;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__val, dest);
+            ProtoWriter.WriteUInt32(result, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -541,28 +541,28 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSResAccountLogout __orig_value = new csproto.CSResAccountLogout();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResAccountLogout created = new csproto.CSResAccountLogout();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        uint __val = source.ReadUInt32();
-                        obj.Result = __val;
+                        uint result = source.ReadUInt32();
+                        obj.Result = result;
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSResAccountLogout __orig_value = new csproto.CSResAccountLogout();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSResAccountLogout created = new csproto.CSResAccountLogout();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSResAccountLogout __orig_value = new csproto.CSResAccountLogout();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSResAccountLogout created = new csproto.CSResAccountLogout();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -578,17 +578,17 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResAchievementList), obj.GetType());
             {
                 // obj.AchievementList
-                System.Collections.Generic.List<csproto.CSGameAchievement> __val = obj.AchievementList;
-                if (__val != null)
+                System.Collections.Generic.List<csproto.CSGameAchievement> achievementList = obj.AchievementList;
+                if (achievementList != null)
                 {
-                    System.Collections.Generic.List<csproto.CSGameAchievement> __vals = __val;
-                    foreach (csproto.CSGameAchievement __val1 in __vals)
+                    System.Collections.Generic.List<csproto.CSGameAchievement> list = achievementList;
+                    foreach (csproto.CSGameAchievement achievement in list)
                     {
 
                         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        SubItemToken __token1 = ProtoWriter.StartSubItem(__val1, dest);
-                        Write(__val1, dest);
-                        ProtoWriter.EndSubItem(__token1, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(achievement, dest);
+                        Write(achievement, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -605,44 +605,44 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSResAchievementList __orig_value = new csproto.CSResAchievementList();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResAchievementList created = new csproto.CSResAchievementList();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        System.Collections.Generic.List<csproto.CSGameAchievement> __field = obj.AchievementList;
-                        if (__field == null)
+                        System.Collections.Generic.List<csproto.CSGameAchievement> list = obj.AchievementList;
+                        if (list == null)
                         {
-                            __field = new System.Collections.Generic.List<csproto.CSGameAchievement>();
+                            list = new System.Collections.Generic.List<csproto.CSGameAchievement>();
                         }
                         // Remembers field 1 so that back-to-back records of it are read in the
                         // inner loop without going back through the switch.
-                        int __fieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<csproto.CSGameAchievement> __val = __field;
-                            SubItemToken __token1 = ProtoReader.StartSubItem(source);
+                            System.Collections.Generic.List<csproto.CSGameAchievement> items = list;
+                            SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh instance. Passing null keeps an
                             // element from being merged into the one before it.
-                            csproto.CSGameAchievement __val1 = Read((csproto.CSGameAchievement)null, source);
-                            ProtoReader.EndSubItem(__token1, source);
-                            __val.Add(__val1);
-                        } while (source.TryReadFieldHeader(__fieldNumber));
+                            csproto.CSGameAchievement item = Read((csproto.CSGameAchievement)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            items.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSResAchievementList __orig_value = new csproto.CSResAchievementList();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSResAchievementList created = new csproto.CSResAchievementList();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSResAchievementList __orig_value = new csproto.CSResAchievementList();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSResAchievementList created = new csproto.CSResAchievementList();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -653,19 +653,19 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResAchievementReward), obj.GetType());
             // Result always goes out under field 1, followed by Items under field 2 when Items is
             // non-null.
-            uint __val = obj.Result;
+            uint result = obj.Result;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__val, dest);
+            ProtoWriter.WriteUInt32(result, dest);
             {
                 // obj.Items
-                csproto.CSGameItem __val1 = obj.Items;
-                if (__val1 != null)
+                csproto.CSGameItem items = obj.Items;
+                if (items != null)
                 {
 
                     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    SubItemToken __token1 = ProtoWriter.StartSubItem(__val1, dest);
-                    Write(__val1, dest);
-                    ProtoWriter.EndSubItem(__token1, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(items, dest);
+                    Write(items, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -681,48 +681,48 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSResAchievementReward __orig_value = new csproto.CSResAchievementReward();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResAchievementReward created = new csproto.CSResAchievementReward();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        uint __val = source.ReadUInt32();
-                        obj.Result = __val;
+                        uint result = source.ReadUInt32();
+                        obj.Result = result;
                         continue;
                     case 2:
                         if (obj == null)
                         {
-                            csproto.CSResAchievementReward __orig_value = new csproto.CSResAchievementReward();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResAchievementReward created = new csproto.CSResAchievementReward();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // The current Items is passed in, so a repeated field 2 merges into it
                         // instead of replacing it.
-                        csproto.CSGameItem __read1 = obj.Items;
-                        SubItemToken __token1 = ProtoReader.StartSubItem(source);
-                        csproto.CSGameItem __val1 = Read(__read1, source);
-                        ProtoReader.EndSubItem(__token1, source);
-                        csproto.CSGameItem __val2 = __val1;
+                        csproto.CSGameItem items = obj.Items;
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        csproto.CSGameItem read = Read(items, source);
+                        ProtoReader.EndSubItem(token, source);
+                        csproto.CSGameItem merged = read;
                         // Only a non-null result replaces Items.
-                        if (__val2 != null)
+                        if (merged != null)
                         {
-                            obj.Items = __val2;
+                            obj.Items = merged;
                         }
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSResAchievementReward __orig_value = new csproto.CSResAchievementReward();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSResAchievementReward created = new csproto.CSResAchievementReward();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSResAchievementReward __orig_value = new csproto.CSResAchievementReward();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSResAchievementReward created = new csproto.CSResAchievementReward();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -737,17 +737,17 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResBattleSquare), obj.GetType());
             {
                 // obj.Elements
-                System.Collections.Generic.List<csproto.CSBattleUnit> __val = obj.Elements;
-                if (__val != null)
+                System.Collections.Generic.List<csproto.CSBattleUnit> elements = obj.Elements;
+                if (elements != null)
                 {
-                    System.Collections.Generic.List<csproto.CSBattleUnit> __vals = __val;
-                    foreach (csproto.CSBattleUnit __val1 in __vals)
+                    System.Collections.Generic.List<csproto.CSBattleUnit> list = elements;
+                    foreach (csproto.CSBattleUnit unit in list)
                     {
 
                         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        SubItemToken __token1 = ProtoWriter.StartSubItem(__val1, dest);
-                        Write(__val1, dest);
-                        ProtoWriter.EndSubItem(__token1, dest);
+                        SubItemToken token = ProtoWriter.StartSubItem(unit, dest);
+                        Write(unit, dest);
+                        ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
@@ -764,42 +764,42 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSResBattleSquare __orig_value = new csproto.CSResBattleSquare();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResBattleSquare created = new csproto.CSResBattleSquare();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        System.Collections.Generic.List<csproto.CSBattleUnit> __field = obj.Elements;
-                        if (__field == null)
+                        System.Collections.Generic.List<csproto.CSBattleUnit> list = obj.Elements;
+                        if (list == null)
                         {
-                            __field = new System.Collections.Generic.List<csproto.CSBattleUnit>();
+                            list = new System.Collections.Generic.List<csproto.CSBattleUnit>();
                         }
-                        int __fieldNumber = source.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<csproto.CSBattleUnit> __val = __field;
-                            SubItemToken __token1 = ProtoReader.StartSubItem(source);
+                            System.Collections.Generic.List<csproto.CSBattleUnit> items = list;
+                            SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each unit is read into a new instance, never merged with an earlier
                             // unit.
-                            csproto.CSBattleUnit __val1 = Read((csproto.CSBattleUnit)null, source);
-                            ProtoReader.EndSubItem(__token1, source);
-                            __val.Add(__val1);
-                        } while (source.TryReadFieldHeader(__fieldNumber));
+                            csproto.CSBattleUnit item = Read((csproto.CSBattleUnit)null, source);
+                            ProtoReader.EndSubItem(token, source);
+                            items.Add(item);
+                        } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSResBattleSquare __orig_value = new csproto.CSResBattleSquare();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSResBattleSquare created = new csproto.CSResBattleSquare();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSResBattleSquare __orig_value = new csproto.CSResBattleSquare();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSResBattleSquare created = new csproto.CSResBattleSquare();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -810,9 +810,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResBattleStart), obj.GetType());
             // Result here is a signed int, while the account results are uint. A negative Result
             // costs ten bytes on the wire.
-            int __val = obj.Result;
+            int result = obj.Result;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(result, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -826,28 +826,28 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSResBattleStart __orig_value = new csproto.CSResBattleStart();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResBattleStart created = new csproto.CSResBattleStart();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        int __val = source.ReadInt32();
-                        obj.Result = __val;
+                        int result = source.ReadInt32();
+                        obj.Result = result;
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSResBattleStart __orig_value = new csproto.CSResBattleStart();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSResBattleStart created = new csproto.CSResBattleStart();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSResBattleStart __orig_value = new csproto.CSResBattleStart();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSResBattleStart created = new csproto.CSResBattleStart();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -858,9 +858,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResBindAccount), obj.GetType());
             // Result is written as an unsigned varint even when 0. For example, a value of 1 takes
             // two bytes in total, the header 0x08 followed by 0x01.
-            uint __val = obj.Result;
+            uint result = obj.Result;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(__val, dest);
+            ProtoWriter.WriteUInt32(result, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -874,28 +874,28 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSResBindAccount __orig_value = new csproto.CSResBindAccount();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResBindAccount created = new csproto.CSResBindAccount();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        uint __val = source.ReadUInt32();
-                        obj.Result = __val;
+                        uint result = source.ReadUInt32();
+                        obj.Result = result;
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSResBindAccount __orig_value = new csproto.CSResBindAccount();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSResBindAccount created = new csproto.CSResBindAccount();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSResBindAccount __orig_value = new csproto.CSResBindAccount();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSResBindAccount created = new csproto.CSResBindAccount();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -906,9 +906,9 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResCompleteLevel), obj.GetType());
             // Result is a signed int, always written under field 1. A value of -1 takes eleven
             // bytes in total: the one-byte header plus ten bytes for the sign-extended value.
-            int __val = obj.Result;
+            int result = obj.Result;
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(result, dest);
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -922,28 +922,28 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                     case 1:
                         if (obj == null)
                         {
-                            csproto.CSResCompleteLevel __orig_value = new csproto.CSResCompleteLevel();
-                            ProtoReader.NoteObject(__orig_value, source);
-                            obj = __orig_value;
+                            csproto.CSResCompleteLevel created = new csproto.CSResCompleteLevel();
+                            ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
-                        int __val = source.ReadInt32();
-                        obj.Result = __val;
+                        int result = source.ReadInt32();
+                        obj.Result = result;
                         continue;
                 }
                 if (obj == null)
                 {
-                    csproto.CSResCompleteLevel __orig_value = new csproto.CSResCompleteLevel();
-                    ProtoReader.NoteObject(__orig_value, source);
-                    obj = __orig_value;
+                    csproto.CSResCompleteLevel created = new csproto.CSResCompleteLevel();
+                    ProtoReader.NoteObject(created, source);
+                    obj = created;
                 }
                 source.AppendExtensionData(obj);
             }
 
             if (obj == null)
             {
-                csproto.CSResCompleteLevel __orig_value = new csproto.CSResCompleteLevel();
-                ProtoReader.NoteObject(__orig_value, source);
-                obj = __orig_value;
+                csproto.CSResCompleteLevel created = new csproto.CSResCompleteLevel();
+                ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }

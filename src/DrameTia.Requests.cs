@@ -427,7 +427,6 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(result, dest);
             {
-                // obj.Player
                 csproto.CSGamePlayer player = obj.Player;
                 // Player is nested as a length-delimited sub-message under field 2, with header
                 // byte 0x12. It sits between fields 1 and 3 and is skipped when null.
@@ -483,9 +482,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                         // returns the reader to the outer message, and the two calls must stay
                         // paired.
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        csproto.CSGamePlayer read = Read(player, source);
+                        csproto.CSGamePlayer merged = Read(player, source);
                         ProtoReader.EndSubItem(token, source);
-                        csproto.CSGamePlayer merged = read;
                         // Only a non-null result replaces Player.
                         if (merged != null)
                         {
@@ -577,12 +575,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             if (obj.GetType() != typeof(csproto.CSResAchievementList))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResAchievementList), obj.GetType());
             {
-                // obj.AchievementList
                 System.Collections.Generic.List<csproto.CSGameAchievement> achievementList = obj.AchievementList;
                 if (achievementList != null)
                 {
-                    System.Collections.Generic.List<csproto.CSGameAchievement> list = achievementList;
-                    foreach (csproto.CSGameAchievement achievement in list)
+                    foreach (csproto.CSGameAchievement achievement in achievementList)
                     {
 
                         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -619,13 +615,12 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<csproto.CSGameAchievement> items = list;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each element is read into a fresh instance. Passing null keeps an
                             // element from being merged into the one before it.
                             csproto.CSGameAchievement item = Read((csproto.CSGameAchievement)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            items.Add(item);
+                            list.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                 }
@@ -657,7 +652,6 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteUInt32(result, dest);
             {
-                // obj.Items
                 csproto.CSGameItem items = obj.Items;
                 if (items != null)
                 {
@@ -699,9 +693,8 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                         // instead of replacing it.
                         csproto.CSGameItem items = obj.Items;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        csproto.CSGameItem read = Read(items, source);
+                        csproto.CSGameItem merged = Read(items, source);
                         ProtoReader.EndSubItem(token, source);
-                        csproto.CSGameItem merged = read;
                         // Only a non-null result replaces Items.
                         if (merged != null)
                         {
@@ -736,12 +729,10 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
             if (obj.GetType() != typeof(csproto.CSResBattleSquare))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(csproto.CSResBattleSquare), obj.GetType());
             {
-                // obj.Elements
                 System.Collections.Generic.List<csproto.CSBattleUnit> elements = obj.Elements;
                 if (elements != null)
                 {
-                    System.Collections.Generic.List<csproto.CSBattleUnit> list = elements;
-                    foreach (csproto.CSBattleUnit unit in list)
+                    foreach (csproto.CSBattleUnit unit in elements)
                     {
 
                         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -776,13 +767,12 @@ public sealed partial class DrameTia : global::ProtoBuf.Meta.TypeModel
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<csproto.CSBattleUnit> items = list;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Each unit is read into a new instance, never merged with an earlier
                             // unit.
                             csproto.CSBattleUnit item = Read((csproto.CSBattleUnit)null, source);
                             ProtoReader.EndSubItem(token, source);
-                            items.Add(item);
+                            list.Add(item);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                 }
